@@ -8,8 +8,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// removing them. The operator and invoker references inside only anchor that code while the
     /// methods themselves survive the build.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Every stub follows one order: a direct use of the operator, then an invoker whose type

@@ -8,8 +8,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// this class and each stub so their references survive and, with them, the operators they
     /// name.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Every stub follows the same pattern. It writes the operator as a plain expression so the

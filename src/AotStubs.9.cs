@@ -9,8 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
   /// class keeps Unity's managed code stripping from removing the type, even though nothing in the
   /// shown code references it.
   /// </summary>
-  [Preserve]
-  public class AotStubs
+  public partial class AotStubs
   {
     /// <summary>
     /// Each stub carries its own Preserve attribute. Without it, stripping could drop the method,

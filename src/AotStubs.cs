@@ -9,7 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     /// class in the build so its stubs survive.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-	public class AotStubs {
+	public partial class AotStubs {
 		/// <summary>
 		/// Keeps string equality callable from graphs in AOT builds. Null operands are accepted.
 		/// </summary>

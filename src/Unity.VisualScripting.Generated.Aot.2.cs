@@ -5,8 +5,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// uses of engine members that visual scripts reach only by reflection, and keeps them in the
     /// build instead of stripping them.
     /// </summary>
-    [UnityEngine.Scripting.PreserveAttribute]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The Preserve attribute on every stub stops the stub itself from being stripped, since
