@@ -323,6 +323,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve] public static void UnityEngine_Vector3_op_UnaryNegation()
         {
             UnityEngine.Vector3 arg_0 = default;
+            var o = -arg_0;
             StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3> i1 = new StaticFunctionInvoker<UnityEngine.Vector3, UnityEngine.Vector3>(default);
             i1.Invoke(default, arg_0);
             i1.Invoke(default);
@@ -476,6 +477,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve] public static void UnityEngine_Vector2_op_UnaryNegation()
         {
             UnityEngine.Vector2 arg_0 = default;
+            var o = -arg_0;
             StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2> i1 = new StaticFunctionInvoker<UnityEngine.Vector2, UnityEngine.Vector2>(default);
             i1.Invoke(default, arg_0);
             i1.Invoke(default);

@@ -57,6 +57,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Vector4_op_UnaryNegation()
         {
             UnityEngine.Vector4 b = default;
+            UnityEngine.Vector4 c = -b;
             StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Vector4> invoker = new StaticFunctionInvoker<UnityEngine.Vector4, UnityEngine.Vector4>(null);
             // Unary negation takes a single operand, so the invoker carries only the operand type
             // and the result type.
