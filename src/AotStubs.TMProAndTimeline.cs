@@ -31,7 +31,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // This references the typed Invoke overload, with a target and two Object arguments,
             // so its generated code exists. The null target fits a static operator, which has no
             // instance.
-            uv_TMPro_TMP_InputField_op_Inequality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_TMPro_TMP_InputField_op_Inequality_Object_Object.Invoke(null, a, b);
             // The overload that takes only the target is referenced on its own. Keeping one
             // overload does not keep the other.
             uv_TMPro_TMP_InputField_op_Inequality_Object_Object.Invoke(null);
@@ -54,7 +54,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var uv_TMPro_TMP_InputValidator_op_Implicit_Object = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // Typed single-argument overload, kept for the same reason as the two-argument one in
             // the != stub.
-            uv_TMPro_TMP_InputValidator_op_Implicit_Object.Invoke(null, (UnityEngine.Object)a);
+            uv_TMPro_TMP_InputValidator_op_Implicit_Object.Invoke(null, a);
             uv_TMPro_TMP_InputValidator_op_Implicit_Object.Invoke(null);
         }
 
@@ -74,7 +74,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // each one stays self-contained and deleting one stub does not drop an instantiation
             // another relies on.
             var uv_TMPro_TMP_InputValidator_op_Equality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_InputValidator_op_Equality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_TMPro_TMP_InputValidator_op_Equality_Object_Object.Invoke(null, a, b);
             uv_TMPro_TMP_InputValidator_op_Equality_Object_Object.Invoke(null);
         }
 
@@ -92,7 +92,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a != b;
 
             var uv_TMPro_TMP_InputValidator_op_Inequality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_InputValidator_op_Inequality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_TMPro_TMP_InputValidator_op_Inequality_Object_Object.Invoke(null, a, b);
             uv_TMPro_TMP_InputValidator_op_Inequality_Object_Object.Invoke(null);
         }
 
@@ -109,7 +109,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = (bool)a;
 
             var uv_TMPro_TMP_PackageResourceImporterWindow_op_Implicit_Object = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_PackageResourceImporterWindow_op_Implicit_Object.Invoke(null, (UnityEngine.Object)a);
+            uv_TMPro_TMP_PackageResourceImporterWindow_op_Implicit_Object.Invoke(null, a);
             uv_TMPro_TMP_PackageResourceImporterWindow_op_Implicit_Object.Invoke(null);
         }
 
@@ -121,7 +121,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a == b;
 
             var uv_TMPro_TMP_PackageResourceImporterWindow_op_Equality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_PackageResourceImporterWindow_op_Equality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_TMPro_TMP_PackageResourceImporterWindow_op_Equality_Object_Object.Invoke(null, a, b);
             uv_TMPro_TMP_PackageResourceImporterWindow_op_Equality_Object_Object.Invoke(null);
         }
 
@@ -133,7 +133,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a != b;
 
             var uv_TMPro_TMP_PackageResourceImporterWindow_op_Inequality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_PackageResourceImporterWindow_op_Inequality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_TMPro_TMP_PackageResourceImporterWindow_op_Inequality_Object_Object.Invoke(null, a, b);
             uv_TMPro_TMP_PackageResourceImporterWindow_op_Inequality_Object_Object.Invoke(null);
         }
 
@@ -148,7 +148,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = (bool)a;
 
             var uv_TMPro_TMP_ScrollbarEventHandler_op_Implicit_Object = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_ScrollbarEventHandler_op_Implicit_Object.Invoke(null, (UnityEngine.Object)a);
+            uv_TMPro_TMP_ScrollbarEventHandler_op_Implicit_Object.Invoke(null, a);
             uv_TMPro_TMP_ScrollbarEventHandler_op_Implicit_Object.Invoke(null);
         }
 
@@ -160,7 +160,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a == b;
 
             var uv_TMPro_TMP_ScrollbarEventHandler_op_Equality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_ScrollbarEventHandler_op_Equality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_TMPro_TMP_ScrollbarEventHandler_op_Equality_Object_Object.Invoke(null, a, b);
             uv_TMPro_TMP_ScrollbarEventHandler_op_Equality_Object_Object.Invoke(null);
         }
 
@@ -172,7 +172,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a != b;
 
             var uv_TMPro_TMP_ScrollbarEventHandler_op_Inequality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_ScrollbarEventHandler_op_Inequality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_TMPro_TMP_ScrollbarEventHandler_op_Inequality_Object_Object.Invoke(null, a, b);
             uv_TMPro_TMP_ScrollbarEventHandler_op_Inequality_Object_Object.Invoke(null);
         }
 
@@ -187,7 +187,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = (bool)a;
 
             var uv_TMPro_TMP_SelectionCaret_op_Implicit_Object = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_SelectionCaret_op_Implicit_Object.Invoke(null, (UnityEngine.Object)a);
+            uv_TMPro_TMP_SelectionCaret_op_Implicit_Object.Invoke(null, a);
             uv_TMPro_TMP_SelectionCaret_op_Implicit_Object.Invoke(null);
         }
 
@@ -199,7 +199,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a == b;
 
             var uv_TMPro_TMP_SelectionCaret_op_Equality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_SelectionCaret_op_Equality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_TMPro_TMP_SelectionCaret_op_Equality_Object_Object.Invoke(null, a, b);
             uv_TMPro_TMP_SelectionCaret_op_Equality_Object_Object.Invoke(null);
         }
 
@@ -211,7 +211,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a != b;
 
             var uv_TMPro_TMP_SelectionCaret_op_Inequality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_SelectionCaret_op_Inequality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_TMPro_TMP_SelectionCaret_op_Inequality_Object_Object.Invoke(null, a, b);
             uv_TMPro_TMP_SelectionCaret_op_Inequality_Object_Object.Invoke(null);
         }
 
@@ -226,7 +226,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = (bool)a;
 
             var uv_TMPro_TMP_Settings_op_Implicit_Object = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_Settings_op_Implicit_Object.Invoke(null, (UnityEngine.Object)a);
+            uv_TMPro_TMP_Settings_op_Implicit_Object.Invoke(null, a);
             uv_TMPro_TMP_Settings_op_Implicit_Object.Invoke(null);
         }
 
@@ -238,7 +238,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a == b;
 
             var uv_TMPro_TMP_Settings_op_Equality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_Settings_op_Equality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_TMPro_TMP_Settings_op_Equality_Object_Object.Invoke(null, a, b);
             uv_TMPro_TMP_Settings_op_Equality_Object_Object.Invoke(null);
         }
 
@@ -250,7 +250,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a != b;
 
             var uv_TMPro_TMP_Settings_op_Inequality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_Settings_op_Inequality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_TMPro_TMP_Settings_op_Inequality_Object_Object.Invoke(null, a, b);
             uv_TMPro_TMP_Settings_op_Inequality_Object_Object.Invoke(null);
         }
 
@@ -265,7 +265,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = (bool)a;
 
             var uv_TMPro_TMP_SpriteAnimator_op_Implicit_Object = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_SpriteAnimator_op_Implicit_Object.Invoke(null, (UnityEngine.Object)a);
+            uv_TMPro_TMP_SpriteAnimator_op_Implicit_Object.Invoke(null, a);
             uv_TMPro_TMP_SpriteAnimator_op_Implicit_Object.Invoke(null);
         }
 
@@ -277,7 +277,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a == b;
 
             var uv_TMPro_TMP_SpriteAnimator_op_Equality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_SpriteAnimator_op_Equality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_TMPro_TMP_SpriteAnimator_op_Equality_Object_Object.Invoke(null, a, b);
             uv_TMPro_TMP_SpriteAnimator_op_Equality_Object_Object.Invoke(null);
         }
 
@@ -289,7 +289,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a != b;
 
             var uv_TMPro_TMP_SpriteAnimator_op_Inequality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_SpriteAnimator_op_Inequality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_TMPro_TMP_SpriteAnimator_op_Inequality_Object_Object.Invoke(null, a, b);
             uv_TMPro_TMP_SpriteAnimator_op_Inequality_Object_Object.Invoke(null);
         }
 
@@ -303,7 +303,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = (bool)a;
 
             var uv_TMPro_TMP_SpriteAsset_op_Implicit_Object = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_SpriteAsset_op_Implicit_Object.Invoke(null, (UnityEngine.Object)a);
+            uv_TMPro_TMP_SpriteAsset_op_Implicit_Object.Invoke(null, a);
             uv_TMPro_TMP_SpriteAsset_op_Implicit_Object.Invoke(null);
         }
 
@@ -315,7 +315,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a == b;
 
             var uv_TMPro_TMP_SpriteAsset_op_Equality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_SpriteAsset_op_Equality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_TMPro_TMP_SpriteAsset_op_Equality_Object_Object.Invoke(null, a, b);
             uv_TMPro_TMP_SpriteAsset_op_Equality_Object_Object.Invoke(null);
         }
 
@@ -327,7 +327,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a != b;
 
             var uv_TMPro_TMP_SpriteAsset_op_Inequality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_SpriteAsset_op_Inequality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_TMPro_TMP_SpriteAsset_op_Inequality_Object_Object.Invoke(null, a, b);
             uv_TMPro_TMP_SpriteAsset_op_Inequality_Object_Object.Invoke(null);
         }
 
@@ -341,7 +341,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = (bool)a;
 
             var uv_TMPro_TMP_StyleSheet_op_Implicit_Object = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_StyleSheet_op_Implicit_Object.Invoke(null, (UnityEngine.Object)a);
+            uv_TMPro_TMP_StyleSheet_op_Implicit_Object.Invoke(null, a);
             uv_TMPro_TMP_StyleSheet_op_Implicit_Object.Invoke(null);
         }
 
@@ -353,7 +353,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a == b;
 
             var uv_TMPro_TMP_StyleSheet_op_Equality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_StyleSheet_op_Equality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_TMPro_TMP_StyleSheet_op_Equality_Object_Object.Invoke(null, a, b);
             uv_TMPro_TMP_StyleSheet_op_Equality_Object_Object.Invoke(null);
         }
 
@@ -365,7 +365,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a != b;
 
             var uv_TMPro_TMP_StyleSheet_op_Inequality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_StyleSheet_op_Inequality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_TMPro_TMP_StyleSheet_op_Inequality_Object_Object.Invoke(null, a, b);
             uv_TMPro_TMP_StyleSheet_op_Inequality_Object_Object.Invoke(null);
         }
 
@@ -380,7 +380,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = (bool)a;
 
             var uv_TMPro_TMP_SubMesh_op_Implicit_Object = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_SubMesh_op_Implicit_Object.Invoke(null, (UnityEngine.Object)a);
+            uv_TMPro_TMP_SubMesh_op_Implicit_Object.Invoke(null, a);
             uv_TMPro_TMP_SubMesh_op_Implicit_Object.Invoke(null);
         }
 
@@ -392,7 +392,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a == b;
 
             var uv_TMPro_TMP_SubMesh_op_Equality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_SubMesh_op_Equality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_TMPro_TMP_SubMesh_op_Equality_Object_Object.Invoke(null, a, b);
             uv_TMPro_TMP_SubMesh_op_Equality_Object_Object.Invoke(null);
         }
 
@@ -404,7 +404,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a != b;
 
             var uv_TMPro_TMP_SubMesh_op_Inequality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_SubMesh_op_Inequality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_TMPro_TMP_SubMesh_op_Inequality_Object_Object.Invoke(null, a, b);
             uv_TMPro_TMP_SubMesh_op_Inequality_Object_Object.Invoke(null);
         }
 
@@ -418,7 +418,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = (bool)a;
 
             var uv_TMPro_TMP_SubMeshUI_op_Implicit_Object = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_SubMeshUI_op_Implicit_Object.Invoke(null, (UnityEngine.Object)a);
+            uv_TMPro_TMP_SubMeshUI_op_Implicit_Object.Invoke(null, a);
             uv_TMPro_TMP_SubMeshUI_op_Implicit_Object.Invoke(null);
         }
 
@@ -430,7 +430,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a == b;
 
             var uv_TMPro_TMP_SubMeshUI_op_Equality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_SubMeshUI_op_Equality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_TMPro_TMP_SubMeshUI_op_Equality_Object_Object.Invoke(null, a, b);
             uv_TMPro_TMP_SubMeshUI_op_Equality_Object_Object.Invoke(null);
         }
 
@@ -442,7 +442,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a != b;
 
             var uv_TMPro_TMP_SubMeshUI_op_Inequality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_SubMeshUI_op_Inequality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_TMPro_TMP_SubMeshUI_op_Inequality_Object_Object.Invoke(null, a, b);
             uv_TMPro_TMP_SubMeshUI_op_Inequality_Object_Object.Invoke(null);
         }
 
@@ -457,7 +457,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = (bool)a;
 
             var uv_TMPro_TMP_Text_op_Implicit_Object = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_Text_op_Implicit_Object.Invoke(null, (UnityEngine.Object)a);
+            uv_TMPro_TMP_Text_op_Implicit_Object.Invoke(null, a);
             uv_TMPro_TMP_Text_op_Implicit_Object.Invoke(null);
         }
 
@@ -469,7 +469,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a == b;
 
             var uv_TMPro_TMP_Text_op_Equality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_Text_op_Equality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_TMPro_TMP_Text_op_Equality_Object_Object.Invoke(null, a, b);
             uv_TMPro_TMP_Text_op_Equality_Object_Object.Invoke(null);
         }
 
@@ -481,7 +481,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a != b;
 
             var uv_TMPro_TMP_Text_op_Inequality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_TMPro_TMP_Text_op_Inequality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_TMPro_TMP_Text_op_Inequality_Object_Object.Invoke(null, a, b);
             uv_TMPro_TMP_Text_op_Inequality_Object_Object.Invoke(null);
         }
 
@@ -496,7 +496,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = (bool)a;
 
             var uv_UnityEngine_Timeline_ActivationTrack_op_Implicit_Object = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uv_UnityEngine_Timeline_ActivationTrack_op_Implicit_Object.Invoke(null, (UnityEngine.Object)a);
+            uv_UnityEngine_Timeline_ActivationTrack_op_Implicit_Object.Invoke(null, a);
             uv_UnityEngine_Timeline_ActivationTrack_op_Implicit_Object.Invoke(null);
         }
 
@@ -508,7 +508,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a == b;
 
             var uv_UnityEngine_Timeline_ActivationTrack_op_Equality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_UnityEngine_Timeline_ActivationTrack_op_Equality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_UnityEngine_Timeline_ActivationTrack_op_Equality_Object_Object.Invoke(null, a, b);
             uv_UnityEngine_Timeline_ActivationTrack_op_Equality_Object_Object.Invoke(null);
         }
 
@@ -520,7 +520,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a != b;
 
             var uv_UnityEngine_Timeline_ActivationTrack_op_Inequality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_UnityEngine_Timeline_ActivationTrack_op_Inequality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_UnityEngine_Timeline_ActivationTrack_op_Inequality_Object_Object.Invoke(null, a, b);
             uv_UnityEngine_Timeline_ActivationTrack_op_Inequality_Object_Object.Invoke(null);
         }
 
@@ -534,7 +534,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = (bool)a;
 
             var uv_UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit_Object = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uv_UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit_Object.Invoke(null, (UnityEngine.Object)a);
+            uv_UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit_Object.Invoke(null, a);
             uv_UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit_Object.Invoke(null);
         }
 
@@ -546,7 +546,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a == b;
 
             var uv_UnityEngine_Timeline_AnimationPlayableAsset_op_Equality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_UnityEngine_Timeline_AnimationPlayableAsset_op_Equality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_UnityEngine_Timeline_AnimationPlayableAsset_op_Equality_Object_Object.Invoke(null, a, b);
             uv_UnityEngine_Timeline_AnimationPlayableAsset_op_Equality_Object_Object.Invoke(null);
         }
 
@@ -558,7 +558,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a != b;
 
             var uv_UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality_Object_Object.Invoke(null, a, b);
             uv_UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality_Object_Object.Invoke(null);
         }
 
@@ -572,7 +572,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = (bool)a;
 
             var uv_UnityEngine_Timeline_AnimationTrack_op_Implicit_Object = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uv_UnityEngine_Timeline_AnimationTrack_op_Implicit_Object.Invoke(null, (UnityEngine.Object)a);
+            uv_UnityEngine_Timeline_AnimationTrack_op_Implicit_Object.Invoke(null, a);
             uv_UnityEngine_Timeline_AnimationTrack_op_Implicit_Object.Invoke(null);
         }
 
@@ -584,7 +584,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a == b;
 
             var uv_UnityEngine_Timeline_AnimationTrack_op_Equality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_UnityEngine_Timeline_AnimationTrack_op_Equality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_UnityEngine_Timeline_AnimationTrack_op_Equality_Object_Object.Invoke(null, a, b);
             uv_UnityEngine_Timeline_AnimationTrack_op_Equality_Object_Object.Invoke(null);
         }
 
@@ -596,7 +596,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a != b;
 
             var uv_UnityEngine_Timeline_AnimationTrack_op_Inequality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_UnityEngine_Timeline_AnimationTrack_op_Inequality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_UnityEngine_Timeline_AnimationTrack_op_Inequality_Object_Object.Invoke(null, a, b);
             uv_UnityEngine_Timeline_AnimationTrack_op_Inequality_Object_Object.Invoke(null);
         }
 
@@ -610,7 +610,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = (bool)a;
 
             var uv_UnityEngine_Timeline_TimelineAsset_op_Implicit_Object = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uv_UnityEngine_Timeline_TimelineAsset_op_Implicit_Object.Invoke(null, (UnityEngine.Object)a);
+            uv_UnityEngine_Timeline_TimelineAsset_op_Implicit_Object.Invoke(null, a);
             uv_UnityEngine_Timeline_TimelineAsset_op_Implicit_Object.Invoke(null);
         }
 
@@ -622,7 +622,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a == b;
 
             var uv_UnityEngine_Timeline_TimelineAsset_op_Equality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_UnityEngine_Timeline_TimelineAsset_op_Equality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_UnityEngine_Timeline_TimelineAsset_op_Equality_Object_Object.Invoke(null, a, b);
             uv_UnityEngine_Timeline_TimelineAsset_op_Equality_Object_Object.Invoke(null);
         }
 
@@ -634,7 +634,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a != b;
 
             var uv_UnityEngine_Timeline_TimelineAsset_op_Inequality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_UnityEngine_Timeline_TimelineAsset_op_Inequality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_UnityEngine_Timeline_TimelineAsset_op_Inequality_Object_Object.Invoke(null, a, b);
             uv_UnityEngine_Timeline_TimelineAsset_op_Inequality_Object_Object.Invoke(null);
         }
 
@@ -648,7 +648,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = (bool)a;
 
             var uv_UnityEngine_Timeline_TrackAsset_op_Implicit_Object = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uv_UnityEngine_Timeline_TrackAsset_op_Implicit_Object.Invoke(null, (UnityEngine.Object)a);
+            uv_UnityEngine_Timeline_TrackAsset_op_Implicit_Object.Invoke(null, a);
             uv_UnityEngine_Timeline_TrackAsset_op_Implicit_Object.Invoke(null);
         }
 
@@ -660,7 +660,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a == b;
 
             var uv_UnityEngine_Timeline_TrackAsset_op_Equality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_UnityEngine_Timeline_TrackAsset_op_Equality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_UnityEngine_Timeline_TrackAsset_op_Equality_Object_Object.Invoke(null, a, b);
             uv_UnityEngine_Timeline_TrackAsset_op_Equality_Object_Object.Invoke(null);
         }
 
@@ -672,7 +672,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a != b;
 
             var uv_UnityEngine_Timeline_TrackAsset_op_Inequality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_UnityEngine_Timeline_TrackAsset_op_Inequality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_UnityEngine_Timeline_TrackAsset_op_Inequality_Object_Object.Invoke(null, a, b);
             uv_UnityEngine_Timeline_TrackAsset_op_Inequality_Object_Object.Invoke(null);
         }
 
@@ -686,7 +686,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = (bool)a;
 
             var uv_UnityEngine_Timeline_AudioPlayableAsset_op_Implicit_Object = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uv_UnityEngine_Timeline_AudioPlayableAsset_op_Implicit_Object.Invoke(null, (UnityEngine.Object)a);
+            uv_UnityEngine_Timeline_AudioPlayableAsset_op_Implicit_Object.Invoke(null, a);
             uv_UnityEngine_Timeline_AudioPlayableAsset_op_Implicit_Object.Invoke(null);
         }
 
@@ -698,7 +698,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a == b;
 
             var uv_UnityEngine_Timeline_AudioPlayableAsset_op_Equality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_UnityEngine_Timeline_AudioPlayableAsset_op_Equality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_UnityEngine_Timeline_AudioPlayableAsset_op_Equality_Object_Object.Invoke(null, a, b);
             uv_UnityEngine_Timeline_AudioPlayableAsset_op_Equality_Object_Object.Invoke(null);
         }
 
@@ -710,7 +710,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a != b;
 
             var uv_UnityEngine_Timeline_AudioPlayableAsset_op_Inequality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_UnityEngine_Timeline_AudioPlayableAsset_op_Inequality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_UnityEngine_Timeline_AudioPlayableAsset_op_Inequality_Object_Object.Invoke(null, a, b);
             uv_UnityEngine_Timeline_AudioPlayableAsset_op_Inequality_Object_Object.Invoke(null);
         }
 
@@ -724,7 +724,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = (bool)a;
 
             var uv_UnityEngine_Timeline_AudioTrack_op_Implicit_Object = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uv_UnityEngine_Timeline_AudioTrack_op_Implicit_Object.Invoke(null, (UnityEngine.Object)a);
+            uv_UnityEngine_Timeline_AudioTrack_op_Implicit_Object.Invoke(null, a);
             uv_UnityEngine_Timeline_AudioTrack_op_Implicit_Object.Invoke(null);
         }
 
@@ -736,7 +736,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a == b;
 
             var uv_UnityEngine_Timeline_AudioTrack_op_Equality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_UnityEngine_Timeline_AudioTrack_op_Equality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_UnityEngine_Timeline_AudioTrack_op_Equality_Object_Object.Invoke(null, a, b);
             uv_UnityEngine_Timeline_AudioTrack_op_Equality_Object_Object.Invoke(null);
         }
 
@@ -748,7 +748,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = a != b;
 
             var uv_UnityEngine_Timeline_AudioTrack_op_Inequality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_UnityEngine_Timeline_AudioTrack_op_Inequality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_UnityEngine_Timeline_AudioTrack_op_Inequality_Object_Object.Invoke(null, a, b);
             uv_UnityEngine_Timeline_AudioTrack_op_Inequality_Object_Object.Invoke(null);
         }
 
@@ -763,7 +763,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var c = (bool)a;
 
             var uv_UnityEngine_Timeline_ControlPlayableAsset_op_Implicit_Object = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            uv_UnityEngine_Timeline_ControlPlayableAsset_op_Implicit_Object.Invoke(null, (UnityEngine.Object)a);
+            uv_UnityEngine_Timeline_ControlPlayableAsset_op_Implicit_Object.Invoke(null, a);
             uv_UnityEngine_Timeline_ControlPlayableAsset_op_Implicit_Object.Invoke(null);
         }
 
@@ -778,7 +778,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // This two-Object, bool invoker is the same closed type as in every == and != stub
             // above.
             var uv_UnityEngine_Timeline_ControlPlayableAsset_op_Equality_Object_Object = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            uv_UnityEngine_Timeline_ControlPlayableAsset_op_Equality_Object_Object.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            uv_UnityEngine_Timeline_ControlPlayableAsset_op_Equality_Object_Object.Invoke(null, a, b);
             uv_UnityEngine_Timeline_ControlPlayableAsset_op_Equality_Object_Object.Invoke(null);
         }
     }
