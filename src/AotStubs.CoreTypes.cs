@@ -173,104 +173,101 @@ namespace Unity.VisualScripting.Generated.Aot
             // UnityEngine.Object. That is why the locals and the invoker are typed as Object even
             // though the stub is named after Behaviour. Every engine-object stub below follows the
             // same pattern.
-            UnityEngine.Object __unity_this = default;
+            UnityEngine.Object obj = default;
             // The bool conversion on UnityEngine.Object yields false both for null and for an
             // engine object that has been destroyed. A plain reference check would only catch
             // null.
-            bool o = (bool)__unity_this;
+            bool o = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            // The cast to Object matches the invoker's first type argument. It only changes the
-            // static type, so the same Object operator is bound whichever derived type the stub is
-            // named after.
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this);
+            invoker.Invoke(null, obj);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Behaviour_op_Equality()
         {
-            UnityEngine.Object __unity_this = default;
             UnityEngine.Object obj = default;
+            UnityEngine.Object other = default;
             // Unity's == on Object also treats a destroyed engine object as equal to null. A
             // reference comparison through object would not.
-            bool o = __unity_this == obj;
+            bool o = obj == other;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this, (UnityEngine.Object)(UnityEngine.Object)obj);
+            invoker.Invoke(null, obj, other);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Behaviour_op_Inequality()
         {
-            UnityEngine.Object __unity_this = default;
             UnityEngine.Object obj = default;
-            bool o = __unity_this != obj;
+            UnityEngine.Object other = default;
+            bool o = obj != other;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this, (UnityEngine.Object)(UnityEngine.Object)obj);
+            invoker.Invoke(null, obj, other);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Component_op_Implicit()
         {
-            UnityEngine.Object __unity_this = default;
-            bool o = (bool)__unity_this;
+            UnityEngine.Object obj = default;
+            bool o = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this);
+            invoker.Invoke(null, obj);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Component_op_Equality()
         {
-            UnityEngine.Object __unity_this = default;
+            UnityEngine.Object obj = default;
             UnityEngine.Object other = default;
-            bool o = __unity_this == other;
+            bool o = obj == other;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this, (UnityEngine.Object)(UnityEngine.Object)other);
+            invoker.Invoke(null, obj, other);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Component_op_Inequality()
         {
-            UnityEngine.Object __unity_this = default;
+            UnityEngine.Object obj = default;
             UnityEngine.Object other = default;
-            bool o = __unity_this != other;
+            bool o = obj != other;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this, (UnityEngine.Object)(UnityEngine.Object)other);
+            invoker.Invoke(null, obj, other);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_GameObject_op_Implicit()
         {
-            UnityEngine.Object __unity_this = default;
-            bool o = (bool)__unity_this;
+            UnityEngine.Object obj = default;
+            bool o = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this);
+            invoker.Invoke(null, obj);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_GameObject_op_Equality()
         {
-            UnityEngine.Object __unity_this = default;
+            UnityEngine.Object obj = default;
             UnityEngine.Object other = default;
-            bool o = __unity_this == other;
+            bool o = obj == other;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this, (UnityEngine.Object)(UnityEngine.Object)other);
+            invoker.Invoke(null, obj, other);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_GameObject_op_Inequality()
         {
-            UnityEngine.Object __unity_this = default;
+            UnityEngine.Object obj = default;
             UnityEngine.Object other = default;
-            bool o = __unity_this != other;
+            bool o = obj != other;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this, (UnityEngine.Object)(UnityEngine.Object)other);
+            invoker.Invoke(null, obj, other);
             invoker.Invoke(null);
         }
 
@@ -301,258 +298,256 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_MonoBehaviour_op_Implicit()
         {
-            UnityEngine.Object __unity_this = default;
-            bool o = (bool)__unity_this;
+            UnityEngine.Object obj = default;
+            bool o = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this);
+            invoker.Invoke(null, obj);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_MonoBehaviour_op_Equality()
         {
-            UnityEngine.Object __unity_this = default;
             UnityEngine.Object obj = default;
-            bool o = __unity_this == obj;
+            UnityEngine.Object other = default;
+            bool o = obj == other;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this, (UnityEngine.Object)(UnityEngine.Object)obj);
+            invoker.Invoke(null, obj, other);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_MonoBehaviour_op_Inequality()
         {
-            UnityEngine.Object __unity_this = default;
+            UnityEngine.Object obj = default;
             UnityEngine.Object other = default;
-            bool o = __unity_this != other;
+            bool o = obj != other;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this, (UnityEngine.Object)(UnityEngine.Object)other);
+            invoker.Invoke(null, obj, other);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_ScriptableObject_op_Implicit()
         {
-            UnityEngine.Object __unity_this = default;
-            bool o = (bool)__unity_this;
+            UnityEngine.Object obj = default;
+            bool o = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this);
+            invoker.Invoke(null, obj);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_ScriptableObject_op_Equality()
         {
-            UnityEngine.Object __unity_this = default;
             UnityEngine.Object obj = default;
-            bool o = __unity_this == obj;
+            UnityEngine.Object other = default;
+            bool o = obj == other;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this, (UnityEngine.Object)(UnityEngine.Object)obj);
+            invoker.Invoke(null, obj, other);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_ScriptableObject_op_Inequality()
         {
-            UnityEngine.Object __unity_this = default;
+            UnityEngine.Object obj = default;
             UnityEngine.Object other = default;
-            bool o = __unity_this != other;
+            bool o = obj != other;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this, (UnityEngine.Object)(UnityEngine.Object)other);
+            invoker.Invoke(null, obj, other);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_TextAsset_op_Implicit()
         {
-            UnityEngine.Object __unity_this = default;
-            bool o = (bool)__unity_this;
+            UnityEngine.Object obj = default;
+            bool o = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this);
+            invoker.Invoke(null, obj);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_TextAsset_op_Equality()
         {
-            UnityEngine.Object __unity_this = default;
+            UnityEngine.Object obj = default;
             UnityEngine.Object other = default;
-            bool o = __unity_this == other;
+            bool o = obj == other;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this, (UnityEngine.Object)(UnityEngine.Object)other);
+            invoker.Invoke(null, obj, other);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_TextAsset_op_Inequality()
         {
-            UnityEngine.Object __unity_this = default;
+            UnityEngine.Object obj = default;
             UnityEngine.Object other = default;
-            bool o = __unity_this != other;
+            bool o = obj != other;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this, (UnityEngine.Object)(UnityEngine.Object)other);
+            invoker.Invoke(null, obj, other);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Object_op_Implicit()
         {
-            UnityEngine.Object __unity_this = default;
-            bool o = (bool)__unity_this;
+            UnityEngine.Object obj = default;
+            bool o = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            // The local is already typed as Object here, so no cast is needed to match the
-            // invoker's type argument.
-            invoker.Invoke(null, __unity_this);
+            invoker.Invoke(null, obj);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Object_op_Equality()
         {
-            UnityEngine.Object __unity_this = default;
+            UnityEngine.Object obj = default;
             UnityEngine.Object other = default;
-            bool o = __unity_this == other;
+            bool o = obj == other;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __unity_this, (UnityEngine.Object)(UnityEngine.Object)other);
+            invoker.Invoke(null, obj, other);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Object_op_Inequality()
         {
-            UnityEngine.Object __unity_this = default;
+            UnityEngine.Object obj = default;
             UnityEngine.Object other = default;
-            bool o = __unity_this != other;
+            bool o = obj != other;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this, (UnityEngine.Object)(UnityEngine.Object)other);
+            invoker.Invoke(null, obj, other);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_ComputeShader_op_Implicit()
         {
-            UnityEngine.Object __unity_this = default;
-            bool o = (bool)__unity_this;
+            UnityEngine.Object obj = default;
+            bool o = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this);
+            invoker.Invoke(null, obj);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_ComputeShader_op_Equality()
         {
-            UnityEngine.Object __unity_this = default;
+            UnityEngine.Object obj = default;
             UnityEngine.Object other = default;
-            bool o = __unity_this == other;
+            bool o = obj == other;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this, (UnityEngine.Object)(UnityEngine.Object)other);
+            invoker.Invoke(null, obj, other);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_ComputeShader_op_Inequality()
         {
-            UnityEngine.Object __unity_this = default;
+            UnityEngine.Object obj = default;
             UnityEngine.Object other = default;
-            bool o = __unity_this != other;
+            bool o = obj != other;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this, (UnityEngine.Object)(UnityEngine.Object)other);
+            invoker.Invoke(null, obj, other);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_ShaderVariantCollection_op_Implicit()
         {
-            UnityEngine.Object __unity_this = default;
-            bool o = (bool)__unity_this;
+            UnityEngine.Object obj = default;
+            bool o = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this);
+            invoker.Invoke(null, obj);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_ShaderVariantCollection_op_Equality()
         {
-            UnityEngine.Object __unity_this = default;
+            UnityEngine.Object obj = default;
             UnityEngine.Object other = default;
-            bool o = __unity_this == other;
+            bool o = obj == other;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this, (UnityEngine.Object)(UnityEngine.Object)other);
+            invoker.Invoke(null, obj, other);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_ShaderVariantCollection_op_Inequality()
         {
-            UnityEngine.Object __unity_this = default;
+            UnityEngine.Object obj = default;
             UnityEngine.Object other = default;
-            bool o = __unity_this != other;
+            bool o = obj != other;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this, (UnityEngine.Object)(UnityEngine.Object)other);
+            invoker.Invoke(null, obj, other);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_RectTransform_op_Implicit()
         {
-            UnityEngine.Object __unity_this = default;
-            bool o = (bool)__unity_this;
+            UnityEngine.Object obj = default;
+            bool o = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this);
+            invoker.Invoke(null, obj);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_RectTransform_op_Equality()
         {
-            UnityEngine.Object __unity_this = default;
+            UnityEngine.Object obj = default;
             UnityEngine.Object other = default;
-            bool o = __unity_this == other;
+            bool o = obj == other;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this, (UnityEngine.Object)(UnityEngine.Object)other);
+            invoker.Invoke(null, obj, other);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_RectTransform_op_Inequality()
         {
-            UnityEngine.Object __unity_this = default;
+            UnityEngine.Object obj = default;
             UnityEngine.Object other = default;
-            bool o = __unity_this != other;
+            bool o = obj != other;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this, (UnityEngine.Object)(UnityEngine.Object)other);
+            invoker.Invoke(null, obj, other);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Transform_op_Implicit()
         {
-            UnityEngine.Object __unity_this = default;
-            bool o = (bool)__unity_this;
+            UnityEngine.Object obj = default;
+            bool o = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this);
+            invoker.Invoke(null, obj);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Transform_op_Equality()
         {
-            UnityEngine.Object __unity_this = default;
+            UnityEngine.Object obj = default;
             UnityEngine.Object other = default;
-            bool o = __unity_this == other;
+            bool o = obj == other;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this, (UnityEngine.Object)(UnityEngine.Object)other);
+            invoker.Invoke(null, obj, other);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Transform_op_Inequality()
         {
-            UnityEngine.Object __unity_this = default;
+            UnityEngine.Object obj = default;
             UnityEngine.Object other = default;
-            bool o = __unity_this != other;
+            bool o = obj != other;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this, (UnityEngine.Object)(UnityEngine.Object)other);
+            invoker.Invoke(null, obj, other);
             invoker.Invoke(null);
         }
 
@@ -585,32 +580,32 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // PlayerConnection's bool conversion and comparisons are also the inherited
             // UnityEngine.Object operators, so they are stubbed through Object.
-            UnityEngine.Object __unity_this = default;
-            bool o = (bool)__unity_this;
+            UnityEngine.Object obj = default;
+            bool o = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this);
+            invoker.Invoke(null, obj);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Networking_PlayerConnection_PlayerConnection_op_Equality()
         {
-            UnityEngine.Object __unity_this = default;
             UnityEngine.Object obj = default;
-            bool o = __unity_this == obj;
+            UnityEngine.Object other = default;
+            bool o = obj == other;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this, (UnityEngine.Object)(UnityEngine.Object)obj);
+            invoker.Invoke(null, obj, other);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Networking_PlayerConnection_PlayerConnection_op_Inequality()
         {
-            UnityEngine.Object __unity_this = default;
+            UnityEngine.Object obj = default;
             UnityEngine.Object other = default;
-            bool o = __unity_this != other;
+            bool o = obj != other;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this, (UnityEngine.Object)(UnityEngine.Object)other);
+            invoker.Invoke(null, obj, other);
             invoker.Invoke(null);
         }
 
@@ -619,32 +614,32 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // PlayableAsset stubs likewise go through the operators declared on
             // UnityEngine.Object.
-            UnityEngine.Object __unity_this = default;
-            bool o = (bool)__unity_this;
+            UnityEngine.Object obj = default;
+            bool o = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this);
+            invoker.Invoke(null, obj);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Playables_PlayableAsset_op_Equality()
         {
-            UnityEngine.Object __unity_this = default;
+            UnityEngine.Object obj = default;
             UnityEngine.Object other = default;
-            bool o = __unity_this == other;
+            bool o = obj == other;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this, (UnityEngine.Object)(UnityEngine.Object)other);
+            invoker.Invoke(null, obj, other);
             invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Playables_PlayableAsset_op_Inequality()
         {
-            UnityEngine.Object __unity_this = default;
+            UnityEngine.Object obj = default;
             UnityEngine.Object other = default;
-            bool o = __unity_this != other;
+            bool o = obj != other;
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this, (UnityEngine.Object)(UnityEngine.Object)other);
+            invoker.Invoke(null, obj, other);
             invoker.Invoke(null);
         }
 
@@ -653,10 +648,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // SortingGroup's bool conversion is the one inherited from UnityEngine.Object, which
             // gives the same null and destroyed-object result as the other engine types.
-            UnityEngine.Object __unity_this = default;
-            bool o = (bool)__unity_this;
+            UnityEngine.Object obj = default;
+            bool o = (bool)obj;
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, (UnityEngine.Object)__unity_this);
+            invoker.Invoke(null, obj);
             invoker.Invoke(null);
         }
     }
