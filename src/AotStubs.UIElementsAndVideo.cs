@@ -23,22 +23,22 @@ namespace Unity.VisualScripting.Generated.Aot
       var panelSettings1 = (Object) null;
       var panelSettings2 = (Object) null;
       // This comparison binds to UnityEngine.Object's equality operator, not to plain reference
-      // equality, because both sides are statically typed as Object. Keeping the casts is what
-      // ties the reference to that operator. The result is stored but nothing reads it.
-      var flag = (Object) panelSettings1 == (Object) panelSettings2;
+      // equality, because both sides are statically typed as Object. The result is stored but
+      // nothing reads it.
+      var flag = panelSettings1 == panelSettings2;
 
       // Naming the closed generic StaticFunctionInvoker<Object, Object, bool> here makes the
       // ahead-of-time compiler emit native code for that exact instantiation. Two-operand
       // comparison nodes are built on it at run time, and an instantiation first seen only through
       // reflection has no compiled body to run.
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
       // The argument-list overload and the bare overload on the next line are both referenced.
       // This keeps each call path of the invoker compiled for this generic signature; removing
       // either call could leave that overload without native code.
-      staticFunctionInvoker.Invoke((object) null, (Object) panelSettings1, (Object) panelSettings2);
+      staticFunctionInvoker.Invoke(null, panelSettings1, panelSettings2);
       // All of these arguments are null. The method only exists to be compiled, and nothing in the
       // shown code calls it.
-      staticFunctionInvoker.Invoke((object) null);
+      staticFunctionInvoker.Invoke(null);
     }
 
     /// <summary>
@@ -52,11 +52,11 @@ namespace Unity.VisualScripting.Generated.Aot
       var panelSettings2 = (Object) null;
       // This is the inequality counterpart. It binds to UnityEngine.Object's inequality operator,
       // which is a separate method from equality and has to be referenced on its own.
-      var flag = (Object) panelSettings1 != (Object) panelSettings2;
+      var flag = panelSettings1 != panelSettings2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) panelSettings1, (Object) panelSettings2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, panelSettings1, panelSettings2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     /// <summary>
@@ -69,16 +69,16 @@ namespace Unity.VisualScripting.Generated.Aot
       var uiDocument = (Object) null;
       // The cast to bool goes through UnityEngine.Object's implicit bool operator. That operator
       // is the truth test graphs use to ask whether an object is still alive.
-      var flag = (bool) (Object) uiDocument;
+      var flag = (bool) uiDocument;
 
       // The truth-test stubs use a one-operand signature, StaticFunctionInvoker<Object, bool>,
       // which is a separate generic instantiation from the comparison stubs. Both shapes need to
       // appear somewhere in this class to be compiled.
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) uiDocument);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, uiDocument);
       // The parameterless overload is referenced for the one-operand invoker as well, so both of
       // its call paths are compiled.
-      staticFunctionInvoker.Invoke((object) null);
+      staticFunctionInvoker.Invoke(null);
     }
 
     /// <summary>
@@ -90,11 +90,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var uiDocument1 = (Object) null;
       var uiDocument2 = (Object) null;
-      var flag = (Object) uiDocument1 == (Object) uiDocument2;
+      var flag = uiDocument1 == uiDocument2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) uiDocument1, (Object) uiDocument2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, uiDocument1, uiDocument2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     /// <summary>
@@ -105,11 +105,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var uiDocument1 = (Object) null;
       var uiDocument2 = (Object) null;
-      var flag = (Object) uiDocument1 != (Object) uiDocument2;
+      var flag = uiDocument1 != uiDocument2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) uiDocument1, (Object) uiDocument2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, uiDocument1, uiDocument2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     /// <summary>
@@ -120,11 +120,11 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UIElements_UIRenderer_op_Implicit()
     {
       var uiRenderer = (Object) null;
-      var flag = (bool) (Object) uiRenderer;
+      var flag = (bool) uiRenderer;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) uiRenderer);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, uiRenderer);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -132,11 +132,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var uiRenderer1 = (Object) null;
       var uiRenderer2 = (Object) null;
-      var flag = (Object) uiRenderer1 == (Object) uiRenderer2;
+      var flag = uiRenderer1 == uiRenderer2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) uiRenderer1, (Object) uiRenderer2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, uiRenderer1, uiRenderer2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -144,11 +144,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var uiRenderer1 = (Object) null;
       var uiRenderer2 = (Object) null;
-      var flag = (Object) uiRenderer1 != (Object) uiRenderer2;
+      var flag = uiRenderer1 != uiRenderer2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) uiRenderer1, (Object) uiRenderer2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, uiRenderer1, uiRenderer2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     /// <summary>
@@ -158,11 +158,11 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UIElements_StyleSheet_op_Implicit()
     {
       var styleSheet = (Object) null;
-      var flag = (bool) (Object) styleSheet;
+      var flag = (bool) styleSheet;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) styleSheet);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, styleSheet);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -170,11 +170,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var styleSheet1 = (Object) null;
       var styleSheet2 = (Object) null;
-      var flag = (Object) styleSheet1 == (Object) styleSheet2;
+      var flag = styleSheet1 == styleSheet2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) styleSheet1, (Object) styleSheet2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, styleSheet1, styleSheet2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -182,11 +182,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var styleSheet1 = (Object) null;
       var styleSheet2 = (Object) null;
-      var flag = (Object) styleSheet1 != (Object) styleSheet2;
+      var flag = styleSheet1 != styleSheet2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) styleSheet1, (Object) styleSheet2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, styleSheet1, styleSheet2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     /// <summary>
@@ -197,11 +197,11 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UIElements_ThemeStyleSheet_op_Implicit()
     {
       var themeStyleSheet = (Object) null;
-      var flag = (bool) (Object) themeStyleSheet;
+      var flag = (bool) themeStyleSheet;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) themeStyleSheet);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, themeStyleSheet);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -209,11 +209,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var themeStyleSheet1 = (Object) null;
       var themeStyleSheet2 = (Object) null;
-      var flag = (Object) themeStyleSheet1 == (Object) themeStyleSheet2;
+      var flag = themeStyleSheet1 == themeStyleSheet2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) themeStyleSheet1, (Object) themeStyleSheet2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, themeStyleSheet1, themeStyleSheet2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -221,11 +221,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var themeStyleSheet1 = (Object) null;
       var themeStyleSheet2 = (Object) null;
-      var flag = (Object) themeStyleSheet1 != (Object) themeStyleSheet2;
+      var flag = themeStyleSheet1 != themeStyleSheet2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) themeStyleSheet1, (Object) themeStyleSheet2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, themeStyleSheet1, themeStyleSheet2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     /// <summary>
@@ -235,11 +235,11 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UIElements_PanelTextSettings_op_Implicit()
     {
       var panelTextSettings = (Object) null;
-      var flag = (bool) (Object) panelTextSettings;
+      var flag = (bool) panelTextSettings;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) panelTextSettings);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, panelTextSettings);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -247,11 +247,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var panelTextSettings1 = (Object) null;
       var panelTextSettings2 = (Object) null;
-      var flag = (Object) panelTextSettings1 == (Object) panelTextSettings2;
+      var flag = panelTextSettings1 == panelTextSettings2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) panelTextSettings1, (Object) panelTextSettings2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, panelTextSettings1, panelTextSettings2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -259,11 +259,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var panelTextSettings1 = (Object) null;
       var panelTextSettings2 = (Object) null;
-      var flag = (Object) panelTextSettings1 != (Object) panelTextSettings2;
+      var flag = panelTextSettings1 != panelTextSettings2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) panelTextSettings1, (Object) panelTextSettings2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, panelTextSettings1, panelTextSettings2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     /// <summary>
@@ -273,11 +273,11 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UIElements_VisualTreeAsset_op_Implicit()
     {
       var visualTreeAsset = (Object) null;
-      var flag = (bool) (Object) visualTreeAsset;
+      var flag = (bool) visualTreeAsset;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) visualTreeAsset);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, visualTreeAsset);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -285,11 +285,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var visualTreeAsset1 = (Object) null;
       var visualTreeAsset2 = (Object) null;
-      var flag = (Object) visualTreeAsset1 == (Object) visualTreeAsset2;
+      var flag = visualTreeAsset1 == visualTreeAsset2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) visualTreeAsset1, (Object) visualTreeAsset2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, visualTreeAsset1, visualTreeAsset2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -297,11 +297,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var visualTreeAsset1 = (Object) null;
       var visualTreeAsset2 = (Object) null;
-      var flag = (Object) visualTreeAsset1 != (Object) visualTreeAsset2;
+      var flag = visualTreeAsset1 != visualTreeAsset2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) visualTreeAsset1, (Object) visualTreeAsset2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, visualTreeAsset1, visualTreeAsset2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     /// <summary>
@@ -311,11 +311,11 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UIElements_VectorImage_op_Implicit()
     {
       var vectorImage = (Object) null;
-      var flag = (bool) (Object) vectorImage;
+      var flag = (bool) vectorImage;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) vectorImage);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, vectorImage);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -323,11 +323,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var vectorImage1 = (Object) null;
       var vectorImage2 = (Object) null;
-      var flag = (Object) vectorImage1 == (Object) vectorImage2;
+      var flag = vectorImage1 == vectorImage2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) vectorImage1, (Object) vectorImage2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, vectorImage1, vectorImage2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -335,11 +335,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var vectorImage1 = (Object) null;
       var vectorImage2 = (Object) null;
-      var flag = (Object) vectorImage1 != (Object) vectorImage2;
+      var flag = vectorImage1 != vectorImage2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) vectorImage1, (Object) vectorImage2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, vectorImage1, vectorImage2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     /// <summary>
@@ -350,11 +350,11 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UIElements_InputSystem_InputSystemEventSystem_op_Implicit()
     {
       var inputSystemEventSystem = (Object) null;
-      var flag = (bool) (Object) inputSystemEventSystem;
+      var flag = (bool) inputSystemEventSystem;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) inputSystemEventSystem);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, inputSystemEventSystem);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -362,11 +362,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var inputSystemEventSystem1 = (Object) null;
       var inputSystemEventSystem2 = (Object) null;
-      var flag = (Object) inputSystemEventSystem1 == (Object) inputSystemEventSystem2;
+      var flag = inputSystemEventSystem1 == inputSystemEventSystem2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) inputSystemEventSystem1, (Object) inputSystemEventSystem2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, inputSystemEventSystem1, inputSystemEventSystem2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -374,11 +374,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var inputSystemEventSystem1 = (Object) null;
       var inputSystemEventSystem2 = (Object) null;
-      var flag = (Object) inputSystemEventSystem1 != (Object) inputSystemEventSystem2;
+      var flag = inputSystemEventSystem1 != inputSystemEventSystem2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) inputSystemEventSystem1, (Object) inputSystemEventSystem2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, inputSystemEventSystem1, inputSystemEventSystem2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     /// <summary>
@@ -389,11 +389,11 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_WheelCollider_op_Implicit()
     {
       var wheelCollider = (Object) null;
-      var flag = (bool) (Object) wheelCollider;
+      var flag = (bool) wheelCollider;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) wheelCollider);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, wheelCollider);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -401,11 +401,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var wheelCollider1 = (Object) null;
       var wheelCollider2 = (Object) null;
-      var flag = (Object) wheelCollider1 == (Object) wheelCollider2;
+      var flag = wheelCollider1 == wheelCollider2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) wheelCollider1, (Object) wheelCollider2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, wheelCollider1, wheelCollider2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -413,11 +413,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var wheelCollider1 = (Object) null;
       var wheelCollider2 = (Object) null;
-      var flag = (Object) wheelCollider1 != (Object) wheelCollider2;
+      var flag = wheelCollider1 != wheelCollider2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) wheelCollider1, (Object) wheelCollider2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, wheelCollider1, wheelCollider2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     /// <summary>
@@ -428,11 +428,11 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_Video_VideoClip_op_Implicit()
     {
       var videoClip = (Object) null;
-      var flag = (bool) (Object) videoClip;
+      var flag = (bool) videoClip;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) videoClip);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, videoClip);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -440,11 +440,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var videoClip1 = (Object) null;
       var videoClip2 = (Object) null;
-      var flag = (Object) videoClip1 == (Object) videoClip2;
+      var flag = videoClip1 == videoClip2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) videoClip1, (Object) videoClip2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, videoClip1, videoClip2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -452,22 +452,22 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var videoClip1 = (Object) null;
       var videoClip2 = (Object) null;
-      var flag = (Object) videoClip1 != (Object) videoClip2;
+      var flag = videoClip1 != videoClip2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) videoClip1, (Object) videoClip2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, videoClip1, videoClip2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
     public static void UnityEngine_Video_VideoPlayer_op_Implicit()
     {
       var videoPlayer = (Object) null;
-      var flag = (bool) (Object) videoPlayer;
+      var flag = (bool) videoPlayer;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) videoPlayer);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, videoPlayer);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -475,11 +475,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var videoPlayer1 = (Object) null;
       var videoPlayer2 = (Object) null;
-      var flag = (Object) videoPlayer1 == (Object) videoPlayer2;
+      var flag = videoPlayer1 == videoPlayer2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) videoPlayer1, (Object) videoPlayer2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, videoPlayer1, videoPlayer2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -487,11 +487,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var videoPlayer1 = (Object) null;
       var videoPlayer2 = (Object) null;
-      var flag = (Object) videoPlayer1 != (Object) videoPlayer2;
+      var flag = videoPlayer1 != videoPlayer2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) videoPlayer1, (Object) videoPlayer2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, videoPlayer1, videoPlayer2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     /// <summary>
@@ -502,11 +502,11 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_WindZone_op_Implicit()
     {
       var windZone = (Object) null;
-      var flag = (bool) (Object) windZone;
+      var flag = (bool) windZone;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) windZone);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, windZone);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -514,11 +514,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var windZone1 = (Object) null;
       var windZone2 = (Object) null;
-      var flag = (Object) windZone1 == (Object) windZone2;
+      var flag = windZone1 == windZone2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) windZone1, (Object) windZone2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, windZone1, windZone2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -526,11 +526,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var windZone1 = (Object) null;
       var windZone2 = (Object) null;
-      var flag = (Object) windZone1 != (Object) windZone2;
+      var flag = windZone1 != windZone2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) windZone1, (Object) windZone2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, windZone1, windZone2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     /// <summary>
@@ -543,11 +543,11 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_HorizontalAlignmentOptions_op_Implicit()
     {
       var horizontalAlignmentOptions = (Object) null;
-      var flag = (bool) (Object) horizontalAlignmentOptions;
+      var flag = (bool) horizontalAlignmentOptions;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) horizontalAlignmentOptions);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, horizontalAlignmentOptions);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -555,11 +555,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var horizontalAlignmentOptions1 = (Object) null;
       var horizontalAlignmentOptions2 = (Object) null;
-      var flag = (Object) horizontalAlignmentOptions1 == (Object) horizontalAlignmentOptions2;
+      var flag = horizontalAlignmentOptions1 == horizontalAlignmentOptions2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) horizontalAlignmentOptions1, (Object) horizontalAlignmentOptions2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, horizontalAlignmentOptions1, horizontalAlignmentOptions2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -567,11 +567,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var horizontalAlignmentOptions1 = (Object) null;
       var horizontalAlignmentOptions2 = (Object) null;
-      var flag = (Object) horizontalAlignmentOptions1 != (Object) horizontalAlignmentOptions2;
+      var flag = horizontalAlignmentOptions1 != horizontalAlignmentOptions2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) horizontalAlignmentOptions1, (Object) horizontalAlignmentOptions2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, horizontalAlignmentOptions1, horizontalAlignmentOptions2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     /// <summary>
@@ -582,11 +582,11 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_LigatureSubstitutionRecord_op_Implicit()
     {
       var substitutionRecord = (Object) null;
-      var flag = (bool) (Object) substitutionRecord;
+      var flag = (bool) substitutionRecord;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) substitutionRecord);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, substitutionRecord);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -594,11 +594,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var substitutionRecord1 = (Object) null;
       var substitutionRecord2 = (Object) null;
-      var flag = (Object) substitutionRecord1 == (Object) substitutionRecord2;
+      var flag = substitutionRecord1 == substitutionRecord2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) substitutionRecord1, (Object) substitutionRecord2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, substitutionRecord1, substitutionRecord2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -606,11 +606,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var substitutionRecord1 = (Object) null;
       var substitutionRecord2 = (Object) null;
-      var flag = (Object) substitutionRecord1 != (Object) substitutionRecord2;
+      var flag = substitutionRecord1 != substitutionRecord2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) substitutionRecord1, (Object) substitutionRecord2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, substitutionRecord1, substitutionRecord2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     /// <summary>
@@ -620,11 +620,11 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_MarkToBaseAdjustmentRecord_op_Implicit()
     {
       var adjustmentRecord = (Object) null;
-      var flag = (bool) (Object) adjustmentRecord;
+      var flag = (bool) adjustmentRecord;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) adjustmentRecord);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, adjustmentRecord);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -632,11 +632,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var adjustmentRecord1 = (Object) null;
       var adjustmentRecord2 = (Object) null;
-      var flag = (Object) adjustmentRecord1 == (Object) adjustmentRecord2;
+      var flag = adjustmentRecord1 == adjustmentRecord2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) adjustmentRecord1, (Object) adjustmentRecord2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, adjustmentRecord1, adjustmentRecord2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -644,11 +644,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var adjustmentRecord1 = (Object) null;
       var adjustmentRecord2 = (Object) null;
-      var flag = (Object) adjustmentRecord1 != (Object) adjustmentRecord2;
+      var flag = adjustmentRecord1 != adjustmentRecord2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) adjustmentRecord1, (Object) adjustmentRecord2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, adjustmentRecord1, adjustmentRecord2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     /// <summary>
@@ -659,11 +659,11 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_MarkToMarkAdjustmentRecord_op_Implicit()
     {
       var adjustmentRecord = (Object) null;
-      var flag = (bool) (Object) adjustmentRecord;
+      var flag = (bool) adjustmentRecord;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) adjustmentRecord);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, adjustmentRecord);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -671,11 +671,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var adjustmentRecord1 = (Object) null;
       var adjustmentRecord2 = (Object) null;
-      var flag = (Object) adjustmentRecord1 == (Object) adjustmentRecord2;
+      var flag = adjustmentRecord1 == adjustmentRecord2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) adjustmentRecord1, (Object) adjustmentRecord2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, adjustmentRecord1, adjustmentRecord2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -683,11 +683,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var adjustmentRecord1 = (Object) null;
       var adjustmentRecord2 = (Object) null;
-      var flag = (Object) adjustmentRecord1 != (Object) adjustmentRecord2;
+      var flag = adjustmentRecord1 != adjustmentRecord2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) adjustmentRecord1, (Object) adjustmentRecord2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, adjustmentRecord1, adjustmentRecord2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     /// <summary>
@@ -697,11 +697,11 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TextAlignmentOptions_op_Implicit()
     {
       var textAlignmentOptions = (Object) null;
-      var flag = (bool) (Object) textAlignmentOptions;
+      var flag = (bool) textAlignmentOptions;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) textAlignmentOptions);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, textAlignmentOptions);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -709,11 +709,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var textAlignmentOptions1 = (Object) null;
       var textAlignmentOptions2 = (Object) null;
-      var flag = (Object) textAlignmentOptions1 == (Object) textAlignmentOptions2;
+      var flag = textAlignmentOptions1 == textAlignmentOptions2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) textAlignmentOptions1, (Object) textAlignmentOptions2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, textAlignmentOptions1, textAlignmentOptions2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     [Preserve]
@@ -721,11 +721,11 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       var textAlignmentOptions1 = (Object) null;
       var textAlignmentOptions2 = (Object) null;
-      var flag = (Object) textAlignmentOptions1 != (Object) textAlignmentOptions2;
+      var flag = textAlignmentOptions1 != textAlignmentOptions2;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) textAlignmentOptions1, (Object) textAlignmentOptions2);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, textAlignmentOptions1, textAlignmentOptions2);
+      staticFunctionInvoker.Invoke(null);
     }
 
     /// <summary>
@@ -736,11 +736,11 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void Unity_VisualScripting_Generated_PropertyProviders_PropertyProvider_TMPro_TMP_Character_op_Implicit()
     {
       var tmpCharacter = (Object) null;
-      var flag = (bool) (Object) tmpCharacter;
+      var flag = (bool) tmpCharacter;
 
-      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>((System.Reflection.MethodInfo) null);
-      staticFunctionInvoker.Invoke((object) null, (Object) tmpCharacter);
-      staticFunctionInvoker.Invoke((object) null);
+      var staticFunctionInvoker = new StaticFunctionInvoker<Object, bool>(null);
+      staticFunctionInvoker.Invoke(null, tmpCharacter);
+      staticFunctionInvoker.Invoke(null);
     }
   }
 }
