@@ -15,7 +15,7 @@ namespace Unity.VisualScripting.Generated.Aot
         /// and the types matter here.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void Unity_VisualScripting_StateMachine_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {if (param0 != param1) {} var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void Unity_VisualScripting_StateMachine_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {if (param0 != param1) {} var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
@@ -25,7 +25,7 @@ namespace Unity.VisualScripting.Generated.Aot
         /// conversion rather than declaring its own.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_Button_op_Implicit() { UnityEngine.Object param0=null; {var result755=(bool)param0; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); stDel.Invoke(null, param0); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_Button_op_Implicit() { UnityEngine.Object param0=null; {var result=(bool)param0; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); invoker.Invoke(null, param0); invoker.Invoke(null);}}
 
 
 
@@ -37,7 +37,7 @@ namespace Unity.VisualScripting.Generated.Aot
         /// a platform with no runtime code generation could not create it when a graph first runs.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_Button_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result757 = param0 == param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_Button_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 == param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
@@ -46,7 +46,7 @@ namespace Unity.VisualScripting.Generated.Aot
         /// neither is resolved only by reflection.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_Button_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result758 = param0 != param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_Button_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 != param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace Unity.VisualScripting.Generated.Aot
         /// The invoker is closed over one UnityEngine.Object argument and a bool result.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_Dropdown_op_Implicit() { UnityEngine.Object param0=null; {var result763=(bool)param0; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); stDel.Invoke(null, param0); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_Dropdown_op_Implicit() { UnityEngine.Object param0=null; {var result=(bool)param0; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); invoker.Invoke(null, param0); invoker.Invoke(null);}}
 
 
 
@@ -63,14 +63,14 @@ namespace Unity.VisualScripting.Generated.Aot
         /// with base-typed operands.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_Dropdown_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result765 = param0 == param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_Dropdown_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 == param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// This keeps Dropdown's inherited != operator and the matching two-argument invoker.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_Dropdown_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result766 = param0 != param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_Dropdown_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 != param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
@@ -78,7 +78,7 @@ namespace Unity.VisualScripting.Generated.Aot
         /// false.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_Graphic_op_Implicit() { UnityEngine.Object param0=null; {var result771=(bool)param0; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); stDel.Invoke(null, param0); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_Graphic_op_Implicit() { UnityEngine.Object param0=null; {var result=(bool)param0; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); invoker.Invoke(null, param0); invoker.Invoke(null);}}
 
 
 
@@ -87,14 +87,14 @@ namespace Unity.VisualScripting.Generated.Aot
         /// null.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_Graphic_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result773 = param0 == param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_Graphic_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 == param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// This keeps Graphic's inherited != operator for graphs in stripped builds.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_Graphic_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result774 = param0 != param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_Graphic_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 != param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
@@ -102,7 +102,7 @@ namespace Unity.VisualScripting.Generated.Aot
         /// conversion.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_GraphicRaycaster_op_Implicit() { UnityEngine.Object param0=null; {var result779=(bool)param0; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); stDel.Invoke(null, param0); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_GraphicRaycaster_op_Implicit() { UnityEngine.Object param0=null; {var result=(bool)param0; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); invoker.Invoke(null, param0); invoker.Invoke(null);}}
 
 
 
@@ -110,14 +110,14 @@ namespace Unity.VisualScripting.Generated.Aot
         /// GraphicRaycaster equality uses the UnityEngine.Object operator.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_GraphicRaycaster_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result781 = param0 == param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_GraphicRaycaster_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 == param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// This keeps GraphicRaycaster inequality and its invoker instantiation.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_GraphicRaycaster_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result782 = param0 != param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_GraphicRaycaster_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 != param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
@@ -125,7 +125,7 @@ namespace Unity.VisualScripting.Generated.Aot
         /// the component is destroyed.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_Image_op_Implicit() { UnityEngine.Object param0=null; {var result787=(bool)param0; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); stDel.Invoke(null, param0); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_Image_op_Implicit() { UnityEngine.Object param0=null; {var result=(bool)param0; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); invoker.Invoke(null, param0); invoker.Invoke(null);}}
 
 
 
@@ -133,21 +133,21 @@ namespace Unity.VisualScripting.Generated.Aot
         /// Image equality is the inherited UnityEngine.Object operator.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_Image_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result789 = param0 == param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_Image_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 == param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// This keeps Image inequality reachable for graphs in ahead-of-time builds.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_Image_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result790 = param0 != param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_Image_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 != param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// The InputField truth test resolves to the UnityEngine.Object conversion.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_InputField_op_Implicit() { UnityEngine.Object param0=null; {var result795=(bool)param0; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); stDel.Invoke(null, param0); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_InputField_op_Implicit() { UnityEngine.Object param0=null; {var result=(bool)param0; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); invoker.Invoke(null, param0); invoker.Invoke(null);}}
 
 
 
@@ -155,21 +155,21 @@ namespace Unity.VisualScripting.Generated.Aot
         /// InputField equality is the inherited UnityEngine.Object operator.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_InputField_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result797 = param0 == param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_InputField_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 == param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// This keeps InputField inequality and its two-argument invoker.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_InputField_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result798 = param0 != param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_InputField_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 != param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// The AspectRatioFitter truth test is the inherited UnityEngine.Object conversion.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_AspectRatioFitter_op_Implicit() { UnityEngine.Object param0=null; {var result803=(bool)param0; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); stDel.Invoke(null, param0); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_AspectRatioFitter_op_Implicit() { UnityEngine.Object param0=null; {var result=(bool)param0; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); invoker.Invoke(null, param0); invoker.Invoke(null);}}
 
 
 
@@ -177,21 +177,21 @@ namespace Unity.VisualScripting.Generated.Aot
         /// AspectRatioFitter equality uses the UnityEngine.Object operator.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_AspectRatioFitter_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result805 = param0 == param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_AspectRatioFitter_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 == param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// This keeps AspectRatioFitter inequality for graphs.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_AspectRatioFitter_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result806 = param0 != param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_AspectRatioFitter_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 != param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// The CanvasScaler truth test is the inherited UnityEngine.Object conversion.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_CanvasScaler_op_Implicit() { UnityEngine.Object param0=null; {var result811=(bool)param0; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); stDel.Invoke(null, param0); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_CanvasScaler_op_Implicit() { UnityEngine.Object param0=null; {var result=(bool)param0; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); invoker.Invoke(null, param0); invoker.Invoke(null);}}
 
 
 
@@ -199,21 +199,21 @@ namespace Unity.VisualScripting.Generated.Aot
         /// CanvasScaler equality is the UnityEngine.Object operator.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_CanvasScaler_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result813 = param0 == param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_CanvasScaler_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 == param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// This keeps CanvasScaler inequality and its invoker instantiation.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_CanvasScaler_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result814 = param0 != param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_CanvasScaler_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 != param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// The ContentSizeFitter truth test resolves to the UnityEngine.Object conversion.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_ContentSizeFitter_op_Implicit() { UnityEngine.Object param0=null; {var result819=(bool)param0; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); stDel.Invoke(null, param0); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_ContentSizeFitter_op_Implicit() { UnityEngine.Object param0=null; {var result=(bool)param0; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); invoker.Invoke(null, param0); invoker.Invoke(null);}}
 
 
 
@@ -221,21 +221,21 @@ namespace Unity.VisualScripting.Generated.Aot
         /// ContentSizeFitter equality uses the inherited UnityEngine.Object operator.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_ContentSizeFitter_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result821 = param0 == param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_ContentSizeFitter_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 == param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// This keeps ContentSizeFitter inequality for graphs.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_ContentSizeFitter_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result822 = param0 != param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_ContentSizeFitter_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 != param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// The GridLayoutGroup truth test is the inherited UnityEngine.Object conversion.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_GridLayoutGroup_op_Implicit() { UnityEngine.Object param0=null; {var result827=(bool)param0; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); stDel.Invoke(null, param0); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_GridLayoutGroup_op_Implicit() { UnityEngine.Object param0=null; {var result=(bool)param0; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); invoker.Invoke(null, param0); invoker.Invoke(null);}}
 
 
 
@@ -243,21 +243,21 @@ namespace Unity.VisualScripting.Generated.Aot
         /// GridLayoutGroup equality is the UnityEngine.Object operator.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_GridLayoutGroup_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result829 = param0 == param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_GridLayoutGroup_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 == param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// This keeps GridLayoutGroup inequality and its invoker instantiation.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_GridLayoutGroup_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result830 = param0 != param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_GridLayoutGroup_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 != param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// The HorizontalLayoutGroup truth test resolves to the UnityEngine.Object conversion.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_HorizontalLayoutGroup_op_Implicit() { UnityEngine.Object param0=null; {var result835=(bool)param0; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); stDel.Invoke(null, param0); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_HorizontalLayoutGroup_op_Implicit() { UnityEngine.Object param0=null; {var result=(bool)param0; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); invoker.Invoke(null, param0); invoker.Invoke(null);}}
 
 
 
@@ -265,14 +265,14 @@ namespace Unity.VisualScripting.Generated.Aot
         /// HorizontalLayoutGroup equality uses the inherited UnityEngine.Object operator.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_HorizontalLayoutGroup_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result837 = param0 == param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_HorizontalLayoutGroup_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 == param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// This keeps HorizontalLayoutGroup inequality for graphs.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_HorizontalLayoutGroup_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result838 = param0 != param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_HorizontalLayoutGroup_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 != param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
@@ -280,7 +280,7 @@ namespace Unity.VisualScripting.Generated.Aot
         /// conversion.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Implicit() { UnityEngine.Object param0=null; {var result843=(bool)param0; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); stDel.Invoke(null, param0); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Implicit() { UnityEngine.Object param0=null; {var result=(bool)param0; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); invoker.Invoke(null, param0); invoker.Invoke(null);}}
 
 
 
@@ -288,21 +288,21 @@ namespace Unity.VisualScripting.Generated.Aot
         /// HorizontalOrVerticalLayoutGroup equality is the UnityEngine.Object operator.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result845 = param0 == param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 == param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// This keeps HorizontalOrVerticalLayoutGroup inequality and its invoker instantiation.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result846 = param0 != param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 != param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// The LayoutElement truth test resolves to the UnityEngine.Object conversion.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_LayoutElement_op_Implicit() { UnityEngine.Object param0=null; {var result851=(bool)param0; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); stDel.Invoke(null, param0); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_LayoutElement_op_Implicit() { UnityEngine.Object param0=null; {var result=(bool)param0; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); invoker.Invoke(null, param0); invoker.Invoke(null);}}
 
 
 
@@ -310,21 +310,21 @@ namespace Unity.VisualScripting.Generated.Aot
         /// LayoutElement equality uses the inherited UnityEngine.Object operator.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_LayoutElement_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result853 = param0 == param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_LayoutElement_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 == param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// This keeps LayoutElement inequality for graphs.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_LayoutElement_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result854 = param0 != param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_LayoutElement_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 != param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// The LayoutGroup truth test is the inherited UnityEngine.Object conversion.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_LayoutGroup_op_Implicit() { UnityEngine.Object param0=null; {var result859=(bool)param0; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); stDel.Invoke(null, param0); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_LayoutGroup_op_Implicit() { UnityEngine.Object param0=null; {var result=(bool)param0; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); invoker.Invoke(null, param0); invoker.Invoke(null);}}
 
 
 
@@ -332,21 +332,21 @@ namespace Unity.VisualScripting.Generated.Aot
         /// LayoutGroup equality is the UnityEngine.Object operator.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_LayoutGroup_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result861 = param0 == param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_LayoutGroup_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 == param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// This keeps LayoutGroup inequality and its invoker instantiation.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_LayoutGroup_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result862 = param0 != param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_LayoutGroup_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 != param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// The VerticalLayoutGroup truth test resolves to the UnityEngine.Object conversion.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_VerticalLayoutGroup_op_Implicit() { UnityEngine.Object param0=null; {var result867=(bool)param0; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); stDel.Invoke(null, param0); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_VerticalLayoutGroup_op_Implicit() { UnityEngine.Object param0=null; {var result=(bool)param0; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); invoker.Invoke(null, param0); invoker.Invoke(null);}}
 
 
 
@@ -354,21 +354,21 @@ namespace Unity.VisualScripting.Generated.Aot
         /// VerticalLayoutGroup equality uses the inherited UnityEngine.Object operator.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_VerticalLayoutGroup_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result869 = param0 == param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_VerticalLayoutGroup_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 == param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// This keeps VerticalLayoutGroup inequality for graphs.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_VerticalLayoutGroup_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result870 = param0 != param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_VerticalLayoutGroup_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 != param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// The Mask truth test is the inherited UnityEngine.Object conversion.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_Mask_op_Implicit() { UnityEngine.Object param0=null; {var result875=(bool)param0; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); stDel.Invoke(null, param0); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_Mask_op_Implicit() { UnityEngine.Object param0=null; {var result=(bool)param0; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); invoker.Invoke(null, param0); invoker.Invoke(null);}}
 
 
 
@@ -376,21 +376,21 @@ namespace Unity.VisualScripting.Generated.Aot
         /// Mask equality is the UnityEngine.Object operator.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_Mask_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result877 = param0 == param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_Mask_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 == param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// This keeps Mask inequality and its invoker instantiation.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_Mask_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result878 = param0 != param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_Mask_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 != param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// The MaskableGraphic truth test resolves to the UnityEngine.Object conversion.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_MaskableGraphic_op_Implicit() { UnityEngine.Object param0=null; {var result883=(bool)param0; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); stDel.Invoke(null, param0); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_MaskableGraphic_op_Implicit() { UnityEngine.Object param0=null; {var result=(bool)param0; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); invoker.Invoke(null, param0); invoker.Invoke(null);}}
 
 
 
@@ -398,21 +398,21 @@ namespace Unity.VisualScripting.Generated.Aot
         /// MaskableGraphic equality uses the inherited UnityEngine.Object operator.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_MaskableGraphic_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result885 = param0 == param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_MaskableGraphic_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 == param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// This keeps MaskableGraphic inequality for graphs.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_MaskableGraphic_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result886 = param0 != param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_MaskableGraphic_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 != param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// The RawImage truth test is the inherited UnityEngine.Object conversion.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_RawImage_op_Implicit() { UnityEngine.Object param0=null; {var result891=(bool)param0; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); stDel.Invoke(null, param0); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_RawImage_op_Implicit() { UnityEngine.Object param0=null; {var result=(bool)param0; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); invoker.Invoke(null, param0); invoker.Invoke(null);}}
 
 
 
@@ -420,21 +420,21 @@ namespace Unity.VisualScripting.Generated.Aot
         /// RawImage equality is the UnityEngine.Object operator.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_RawImage_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result893 = param0 == param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_RawImage_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 == param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// This keeps RawImage inequality and its invoker instantiation.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_RawImage_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result894 = param0 != param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_RawImage_op_Inequality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 != param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
 
         /// <summary>
         /// The RectMask2D truth test resolves to the UnityEngine.Object conversion.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_RectMask2D_op_Implicit() { UnityEngine.Object param0=null; {var result899=(bool)param0; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); stDel.Invoke(null, param0); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_RectMask2D_op_Implicit() { UnityEngine.Object param0=null; {var result=(bool)param0; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,bool>(null); invoker.Invoke(null, param0); invoker.Invoke(null);}}
 
 
 
@@ -443,7 +443,7 @@ namespace Unity.VisualScripting.Generated.Aot
         /// equals null.
         /// </summary>
         [UnityEngine.Scripting.PreserveAttribute]
-        public static void UnityEngine_UI_RectMask2D_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result901 = param0 == param1; var stDel=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); stDel.Invoke(null, param0, param1); stDel.Invoke((UnityEngine.Object)null);}}
+        public static void UnityEngine_UI_RectMask2D_op_Equality() { UnityEngine.Object param0=null; UnityEngine.Object param1=null; {bool result = param0 == param1; var invoker=new Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,bool>(null); invoker.Invoke(null, param0, param1); invoker.Invoke(null);}}
 
     }
 }
