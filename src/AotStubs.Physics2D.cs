@@ -1,7 +1,6 @@
 namespace Unity.VisualScripting.Generated.Aot
 {
     using System;
-    using System.Reflection;
     using UnityEngine;
     using UnityEngine.Scripting;
 
@@ -29,9 +28,8 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // Constructing the closed generic StaticFunctionInvoker<Object, Object, bool> makes
             // the ahead-of-time compiler generate code for that exact instantiation, which such
-            // platforms cannot create at run time. The cast gives the null argument the MethodInfo
-            // type, so it binds to the constructor that takes a MethodInfo.
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            // platforms cannot create at run time.
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             // Referencing this Invoke overload makes it compiled for the instantiation above, with
             // one argument slot per operator operand.
             operatorInvoker.Invoke(null, a, b);
@@ -54,7 +52,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // Same closed generic type as in the equality stub, referenced again so this method
             // stands on its own if the other is removed.
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -82,7 +80,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The conversion takes one operand, so it needs the two-parameter instantiation
             // StaticFunctionInvoker<Object, bool>. That is a different closed type from the
             // comparison stubs' one, and it must be constructed separately to be generated.
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a);
             operatorInvoker.Invoke(null);
         }
@@ -98,7 +96,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -114,7 +112,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -134,7 +132,7 @@ namespace Unity.VisualScripting.Generated.Aot
             #pragma warning restore CS0219
 
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a);
             operatorInvoker.Invoke(null);
         }
@@ -147,7 +145,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -160,7 +158,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -178,7 +176,7 @@ namespace Unity.VisualScripting.Generated.Aot
             #pragma warning restore CS0219
 
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a);
             operatorInvoker.Invoke(null);
         }
@@ -191,7 +189,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -204,7 +202,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -223,7 +221,7 @@ namespace Unity.VisualScripting.Generated.Aot
             #pragma warning restore CS0219
 
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a);
             operatorInvoker.Invoke(null);
         }
@@ -236,7 +234,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -249,7 +247,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -267,7 +265,7 @@ namespace Unity.VisualScripting.Generated.Aot
             #pragma warning restore CS0219
 
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a);
             operatorInvoker.Invoke(null);
         }
@@ -280,7 +278,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -293,7 +291,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -311,7 +309,7 @@ namespace Unity.VisualScripting.Generated.Aot
             #pragma warning restore CS0219
 
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a);
             operatorInvoker.Invoke(null);
         }
@@ -324,7 +322,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -337,7 +335,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -355,7 +353,7 @@ namespace Unity.VisualScripting.Generated.Aot
             #pragma warning restore CS0219
 
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a);
             operatorInvoker.Invoke(null);
         }
@@ -368,7 +366,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -381,7 +379,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -399,7 +397,7 @@ namespace Unity.VisualScripting.Generated.Aot
             #pragma warning restore CS0219
 
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a);
             operatorInvoker.Invoke(null);
         }
@@ -412,7 +410,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -425,7 +423,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -443,7 +441,7 @@ namespace Unity.VisualScripting.Generated.Aot
             #pragma warning restore CS0219
 
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a);
             operatorInvoker.Invoke(null);
         }
@@ -456,7 +454,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -469,7 +467,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -488,7 +486,7 @@ namespace Unity.VisualScripting.Generated.Aot
             #pragma warning restore CS0219
 
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a);
             operatorInvoker.Invoke(null);
         }
@@ -501,7 +499,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -514,7 +512,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -534,7 +532,7 @@ namespace Unity.VisualScripting.Generated.Aot
             #pragma warning restore CS0219
 
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a);
             operatorInvoker.Invoke(null);
         }
@@ -547,7 +545,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -560,7 +558,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -578,7 +576,7 @@ namespace Unity.VisualScripting.Generated.Aot
             #pragma warning restore CS0219
 
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a);
             operatorInvoker.Invoke(null);
         }
@@ -591,7 +589,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -604,7 +602,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -622,7 +620,7 @@ namespace Unity.VisualScripting.Generated.Aot
             #pragma warning restore CS0219
 
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a);
             operatorInvoker.Invoke(null);
         }
@@ -635,7 +633,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -648,7 +646,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -666,7 +664,7 @@ namespace Unity.VisualScripting.Generated.Aot
             #pragma warning restore CS0219
 
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a);
             operatorInvoker.Invoke(null);
         }
@@ -679,7 +677,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -692,7 +690,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -710,7 +708,7 @@ namespace Unity.VisualScripting.Generated.Aot
             #pragma warning restore CS0219
 
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a);
             operatorInvoker.Invoke(null);
         }
@@ -723,7 +721,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -736,7 +734,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -755,7 +753,7 @@ namespace Unity.VisualScripting.Generated.Aot
             #pragma warning restore CS0219
 
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a);
             operatorInvoker.Invoke(null);
         }
@@ -768,7 +766,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -781,7 +779,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -800,7 +798,7 @@ namespace Unity.VisualScripting.Generated.Aot
             #pragma warning restore CS0219
 
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a);
             operatorInvoker.Invoke(null);
         }
@@ -813,7 +811,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -826,7 +824,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -844,7 +842,7 @@ namespace Unity.VisualScripting.Generated.Aot
             #pragma warning restore CS0219
 
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a);
             operatorInvoker.Invoke(null);
         }
@@ -857,7 +855,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a == b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -870,7 +868,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             _ = a != b;
 
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a, b);
             operatorInvoker.Invoke(null);
         }
@@ -893,7 +891,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // Constructs the same two-parameter instantiation as the other conversion stubs, so
             // this method keeps it compiled on its own.
-            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>((MethodInfo)null);
+            var operatorInvoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             operatorInvoker.Invoke(null, a);
             operatorInvoker.Invoke(null);
         }
