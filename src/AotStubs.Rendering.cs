@@ -19,12 +19,12 @@ namespace Unity.VisualScripting.Generated.Aot
             // and the equality operators are declared on UnityEngine.Object and inherited by
             // Cloth. Only the method name ties this stub to Cloth. Every Object-derived stub below
             // therefore references the same operators.
-            UnityEngine.Object returnValue_0 = default(UnityEngine.Object);
+            UnityEngine.Object operand = default(UnityEngine.Object);
             // Unity's conversion from UnityEngine.Object to bool is false both for a null
             // reference and for an object that has been destroyed, so it is not a plain null test.
             // The operand here is default(UnityEngine.Object), which is null, so the result is
             // false. The operation is present to reference the operator, not to use its value.
-            var result = (bool)returnValue_0;
+            var result = (bool)operand;
             // The MethodInfo argument is null. What this line contributes is a reference to the
             // constructor of this exact closed generic type. The last type argument is the return
             // type, and the ones before it are the parameter types in order. Here that means one
@@ -32,7 +32,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
             // The first argument is null because the operators are static, so there is no instance
             // to pass. The operand follows in the same position the operator takes it.
-            invoker.Invoke(null, returnValue_0);
+            invoker.Invoke(null, operand);
             // This second call has a different shape, with only the null target and no operands.
             // Both call shapes are written out so that each is compiled for these type arguments.
             invoker.Invoke(null);
@@ -70,10 +70,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_SpriteRenderer_op_Implicit()
         {
-            UnityEngine.Object returnValue_0 = default(UnityEngine.Object);
-            var result = (bool)returnValue_0;
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, returnValue_0);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -102,10 +102,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Sprite_op_Implicit()
         {
-            UnityEngine.Object returnValue_0 = default(UnityEngine.Object);
-            var result = (bool)returnValue_0;
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, returnValue_0);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -134,10 +134,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Camera_op_Implicit()
         {
-            UnityEngine.Object returnValue_0 = default(UnityEngine.Object);
-            var result = (bool)returnValue_0;
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, returnValue_0);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -166,10 +166,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_FlareLayer_op_Implicit()
         {
-            UnityEngine.Object returnValue_0 = default(UnityEngine.Object);
-            var result = (bool)returnValue_0;
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, returnValue_0);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -198,10 +198,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_ReflectionProbe_op_Implicit()
         {
-            UnityEngine.Object returnValue_0 = default(UnityEngine.Object);
-            var result = (bool)returnValue_0;
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, returnValue_0);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -298,10 +298,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_LightingSettings_op_Implicit()
         {
-            UnityEngine.Object returnValue_0 = default(UnityEngine.Object);
-            var result = (bool)returnValue_0;
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, returnValue_0);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -330,10 +330,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_BillboardAsset_op_Implicit()
         {
-            UnityEngine.Object returnValue_0 = default(UnityEngine.Object);
-            var result = (bool)returnValue_0;
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, returnValue_0);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -362,10 +362,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_BillboardRenderer_op_Implicit()
         {
-            UnityEngine.Object returnValue_0 = default(UnityEngine.Object);
-            var result = (bool)returnValue_0;
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, returnValue_0);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -398,10 +398,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_LightmapSettings_op_Implicit()
         {
-            UnityEngine.Object returnValue_0 = default(UnityEngine.Object);
-            var result = (bool)returnValue_0;
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, returnValue_0);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -430,10 +430,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_LightProbes_op_Implicit()
         {
-            UnityEngine.Object returnValue_0 = default(UnityEngine.Object);
-            var result = (bool)returnValue_0;
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, returnValue_0);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -467,10 +467,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_QualitySettings_op_Implicit()
         {
-            UnityEngine.Object returnValue_0 = default(UnityEngine.Object);
-            var result = (bool)returnValue_0;
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, returnValue_0);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -503,10 +503,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Mesh_op_Implicit()
         {
-            UnityEngine.Object returnValue_0 = default(UnityEngine.Object);
-            var result = (bool)returnValue_0;
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, returnValue_0);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -539,10 +539,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Renderer_op_Implicit()
         {
-            UnityEngine.Object returnValue_0 = default(UnityEngine.Object);
-            var result = (bool)returnValue_0;
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, returnValue_0);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -571,10 +571,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Projector_op_Implicit()
         {
-            UnityEngine.Object returnValue_0 = default(UnityEngine.Object);
-            var result = (bool)returnValue_0;
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, returnValue_0);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -603,10 +603,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Shader_op_Implicit()
         {
-            UnityEngine.Object returnValue_0 = default(UnityEngine.Object);
-            var result = (bool)returnValue_0;
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, returnValue_0);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -635,10 +635,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_TrailRenderer_op_Implicit()
         {
-            UnityEngine.Object returnValue_0 = default(UnityEngine.Object);
-            var result = (bool)returnValue_0;
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, returnValue_0);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
@@ -671,10 +671,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_LineRenderer_op_Implicit()
         {
-            UnityEngine.Object returnValue_0 = default(UnityEngine.Object);
-            var result = (bool)returnValue_0;
+            UnityEngine.Object operand = default(UnityEngine.Object);
+            var result = (bool)operand;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-            invoker.Invoke(null, returnValue_0);
+            invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
 
