@@ -32,13 +32,13 @@ namespace Unity.VisualScripting.Generated.Aot
 			// arguments to call the operator through reflection. Under ahead-of-time compilation a
 			// new generic instantiation cannot be created at runtime. This line makes
 			// StaticFunctionInvoker<UnityEngine.Object, bool> exist in advance.
-			StaticFunctionInvoker<UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
 			// Calling Invoke with a typed argument keeps that method of the instantiation
 			// compiled, not only its constructor.
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0);
-			// The overload that takes only the method is referenced as well, so both Invoke entry
+			invoker.Invoke(null, aotGenInst_0);
+			// The overload that takes only the target is referenced as well, so both Invoke entry
 			// points exist for these type arguments.
-			invocationCounter_0.Invoke(default(MethodInfo));
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -59,11 +59,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			// StaticFunctionInvoker with three type arguments is a distinct generic type from the
 			// two-argument form. It has to be named here even though the one-operand form is
 			// already kept.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			// As with the conversion, the method-only Invoke overload is kept alongside the typed
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			// As with the conversion, the target-only Invoke overload is kept alongside the typed
 			// one.
-			invocationCounter_0.Invoke(default(MethodInfo));
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -77,9 +77,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This binds to UnityEngine.Object's own != overload, which has the same null and
 			// destroyed-object handling as its ==.
 			_ = ((aotGenInst_0 != aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -94,9 +94,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Same bool conversion as above, with the same false result for null or destroyed
 			// objects.
 			_ = ((bool)(aotGenInst_0));
-			StaticFunctionInvoker<UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -108,9 +108,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 == aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -122,9 +122,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 != aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -136,9 +136,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			_ = ((bool)(aotGenInst_0));
-			StaticFunctionInvoker<UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -149,9 +149,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = ((aotGenInst_0 == aotGenInst_1));
 			// The invoker instantiation repeats the one in the earlier equality stubs, so it adds
 			// no new generic type.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -160,9 +160,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 != aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -174,9 +174,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			_ = ((bool)(aotGenInst_0));
-			StaticFunctionInvoker<UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -185,9 +185,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 == aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -196,9 +196,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 != aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -209,9 +209,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			_ = ((bool)(aotGenInst_0));
-			StaticFunctionInvoker<UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -220,9 +220,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 == aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -231,9 +231,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 != aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -244,9 +244,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			_ = ((bool)(aotGenInst_0));
-			StaticFunctionInvoker<UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -255,9 +255,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 == aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -266,9 +266,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 != aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -279,9 +279,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			_ = ((bool)(aotGenInst_0));
-			StaticFunctionInvoker<UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -290,9 +290,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 == aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -301,9 +301,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 != aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -314,9 +314,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			_ = ((bool)(aotGenInst_0));
-			StaticFunctionInvoker<UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -325,9 +325,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 == aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -336,9 +336,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 != aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -349,9 +349,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			_ = ((bool)(aotGenInst_0));
-			StaticFunctionInvoker<UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -360,9 +360,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 == aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -371,9 +371,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 != aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -384,9 +384,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			_ = ((bool)(aotGenInst_0));
-			StaticFunctionInvoker<UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -395,9 +395,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 == aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -406,9 +406,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 != aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -419,9 +419,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			_ = ((bool)(aotGenInst_0));
-			StaticFunctionInvoker<UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -430,9 +430,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 == aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -441,9 +441,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 != aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -454,9 +454,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			_ = ((bool)(aotGenInst_0));
-			StaticFunctionInvoker<UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -465,9 +465,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 == aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -476,9 +476,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 != aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -489,9 +489,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			_ = ((bool)(aotGenInst_0));
-			StaticFunctionInvoker<UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -500,9 +500,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 == aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -511,9 +511,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 != aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -524,9 +524,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			_ = ((bool)(aotGenInst_0));
-			StaticFunctionInvoker<UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -535,9 +535,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 == aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -546,9 +546,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 != aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -559,9 +559,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			_ = ((bool)(aotGenInst_0));
-			StaticFunctionInvoker<UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -570,9 +570,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 == aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -581,9 +581,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 != aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -595,9 +595,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			_ = ((bool)(aotGenInst_0));
-			StaticFunctionInvoker<UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -606,9 +606,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 == aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -617,9 +617,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 != aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -639,10 +639,10 @@ namespace Unity.VisualScripting.Generated.Aot
 			// These type arguments must match the operator's parameter and return types exactly.
 			// An invoker built at runtime with any other pair would need an instantiation that
 			// does not exist.
-			StaticFunctionInvoker<UnityEngine.InputSystem.InputActionReference, UnityEngine.InputSystem.InputAction>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.InputSystem.InputActionReference, UnityEngine.InputSystem.InputAction>(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.InputSystem.InputActionReference, UnityEngine.InputSystem.InputAction> invoker = new StaticFunctionInvoker<UnityEngine.InputSystem.InputActionReference, UnityEngine.InputSystem.InputAction>(default(MethodInfo));
 			// The typed Invoke overload is kept for this instantiation too.
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -656,9 +656,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Here the operand is typed as UnityEngine.Object, so the cast binds to the bool
 			// operator, not to the conversion to InputAction.
 			_ = ((bool)(aotGenInst_0));
-			StaticFunctionInvoker<UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -671,9 +671,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 == aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -682,9 +682,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 != aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -696,9 +696,9 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			_ = ((bool)(aotGenInst_0));
-			StaticFunctionInvoker<UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -707,11 +707,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 == aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
 			// Both typed Invoke overloads are kept here, as in every other two-operand stub, so a
 			// call made with either form finds compiled code.
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -720,9 +720,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object aotGenInst_0 = default(UnityEngine.Object);
 			UnityEngine.Object aotGenInst_1 = default(UnityEngine.Object);
 			_ = ((aotGenInst_0 != aotGenInst_1));
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>invocationCounter_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-			invocationCounter_0.Invoke(default(MethodInfo), aotGenInst_0, aotGenInst_1);
-			invocationCounter_0.Invoke(default(MethodInfo));
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+			invoker.Invoke(null, aotGenInst_0, aotGenInst_1);
+			invoker.Invoke(null);
 		}
 	}
 }
