@@ -28,11 +28,11 @@ namespace Unity.VisualScripting.Generated.Aot
             // ahead-of-time compiler generate that instantiation. A scripted graph cannot create
             // it by reflection at run time on such builds. Changing the type arguments would leave
             // the comparison node without compiled code.
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
             // The shorter Invoke overload is referenced too, so its code for this instantiation is
             // kept alongside the one taking both operands.
-            voidInvoker0.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -47,9 +47,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // != is the negation of the engine's ==, so a destroyed object and null are not
             // unequal. With both arguments null, as here, it yields false.
             var unused1 = arg0 != arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -68,11 +68,11 @@ namespace Unity.VisualScripting.Generated.Aot
             // The conversion takes one operand, so the invoker takes two type arguments, object in
             // and bool out, rather than the three used by the comparison stubs. Mixing up the
             // shapes would keep the wrong instantiation.
-            var valueTypeInvoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            valueTypeInvoker0.Invoke(null, arg0);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
             // As with the comparisons, both Invoke overloads are referenced so that neither is
             // stripped for this instantiation.
-            valueTypeInvoker0.Invoke(null);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -85,9 +85,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 == arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -96,9 +96,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 != arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -110,9 +110,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             bool unused0 = (bool)arg0;
-            var valueTypeInvoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            valueTypeInvoker0.Invoke(null, arg0);
-            valueTypeInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -121,9 +121,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 == arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -132,9 +132,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 != arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -142,9 +142,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             bool unused0 = (bool)arg0;
-            var valueTypeInvoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            valueTypeInvoker0.Invoke(null, arg0);
-            valueTypeInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -153,9 +153,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 == arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -164,9 +164,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 != arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -177,9 +177,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             bool unused0 = (bool)arg0;
-            var valueTypeInvoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            valueTypeInvoker0.Invoke(null, arg0);
-            valueTypeInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -188,9 +188,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 == arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -199,9 +199,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 != arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -213,9 +213,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             bool unused0 = (bool)arg0;
-            var valueTypeInvoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            valueTypeInvoker0.Invoke(null, arg0);
-            valueTypeInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -224,9 +224,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 == arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -235,9 +235,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 != arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -245,9 +245,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             bool unused0 = (bool)arg0;
-            var valueTypeInvoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            valueTypeInvoker0.Invoke(null, arg0);
-            valueTypeInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -256,9 +256,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 == arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -267,9 +267,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 != arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -277,9 +277,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             bool unused0 = (bool)arg0;
-            var valueTypeInvoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            valueTypeInvoker0.Invoke(null, arg0);
-            valueTypeInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -288,9 +288,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 == arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -299,9 +299,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 != arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -313,9 +313,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             bool unused0 = (bool)arg0;
-            var valueTypeInvoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            valueTypeInvoker0.Invoke(null, arg0);
-            valueTypeInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -324,9 +324,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 == arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -335,9 +335,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 != arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -345,9 +345,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             bool unused0 = (bool)arg0;
-            var valueTypeInvoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            valueTypeInvoker0.Invoke(null, arg0);
-            valueTypeInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -356,9 +356,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 == arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -367,9 +367,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 != arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -380,9 +380,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             bool unused0 = (bool)arg0;
-            var valueTypeInvoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            valueTypeInvoker0.Invoke(null, arg0);
-            valueTypeInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -391,9 +391,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 == arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -402,9 +402,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 != arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -416,9 +416,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             bool unused0 = (bool)arg0;
-            var valueTypeInvoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            valueTypeInvoker0.Invoke(null, arg0);
-            valueTypeInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -427,9 +427,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 == arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -438,9 +438,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 != arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -448,9 +448,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             bool unused0 = (bool)arg0;
-            var valueTypeInvoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            valueTypeInvoker0.Invoke(null, arg0);
-            valueTypeInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -459,9 +459,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 == arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -470,9 +470,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 != arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -484,9 +484,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             bool unused0 = (bool)arg0;
-            var valueTypeInvoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            valueTypeInvoker0.Invoke(null, arg0);
-            valueTypeInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -495,9 +495,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 == arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -506,9 +506,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 != arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -516,9 +516,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             bool unused0 = (bool)arg0;
-            var valueTypeInvoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            valueTypeInvoker0.Invoke(null, arg0);
-            valueTypeInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -527,9 +527,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 == arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -538,9 +538,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 != arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -548,9 +548,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             bool unused0 = (bool)arg0;
-            var valueTypeInvoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            valueTypeInvoker0.Invoke(null, arg0);
-            valueTypeInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -559,9 +559,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 == arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -570,9 +570,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 != arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -584,9 +584,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             bool unused0 = (bool)arg0;
-            var valueTypeInvoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            valueTypeInvoker0.Invoke(null, arg0);
-            valueTypeInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -595,9 +595,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 == arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -606,9 +606,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 != arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -616,9 +616,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             bool unused0 = (bool)arg0;
-            var valueTypeInvoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            valueTypeInvoker0.Invoke(null, arg0);
-            valueTypeInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -627,9 +627,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 == arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -638,9 +638,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 != arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -648,9 +648,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             bool unused0 = (bool)arg0;
-            var valueTypeInvoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            valueTypeInvoker0.Invoke(null, arg0);
-            valueTypeInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -659,9 +659,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 == arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -670,9 +670,9 @@ namespace Unity.VisualScripting.Generated.Aot
             Object arg0 = null;
             Object arg1 = null;
             var unused1 = arg0 != arg1;
-            var voidInvoker0 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            voidInvoker0.Invoke(null, arg0, arg1);
-            voidInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -684,9 +684,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object arg0 = null;
             bool unused0 = (bool)arg0;
-            var valueTypeInvoker0 = new StaticFunctionInvoker<Object, bool>(null);
-            valueTypeInvoker0.Invoke(null, arg0);
-            valueTypeInvoker0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
     }
 }
