@@ -32,13 +32,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // The type arguments are the two parameter types followed by the return type, matching
             // op_Equality(Object, Object) returning bool. Changing any of them creates a different
             // generic instantiation and leaves the one the graph needs without compiled code.
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             // The first argument sits where an instance target would go. A static operator has no
             // instance, so a null default fills that place.
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
             // The shorter Invoke overload is referenced as well, so compiled code exists for both
             // overloads of this instantiation.
-            ctor0.Invoke(default(UnityEngine.Object));
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         /// <summary>
@@ -52,9 +52,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Unity's != is the negation of its ==, so comparing a destroyed object with null
             // yields false here.
             var value = (a0 != a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         /// <summary>
@@ -70,11 +70,11 @@ namespace Unity.VisualScripting.Generated.Aot
             // One parameter type and a bool result match op_Implicit(Object) returning bool. This
             // instantiation differs from the two-operand one, so it needs its own reference and
             // cannot rely on the equality stubs.
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             // As with the equality stubs, the target position takes a null default because the
             // conversion is static.
-            ctor0.Invoke(default(UnityEngine.Object), a0);
-            ctor0.Invoke(default(UnityEngine.Object));
+            invoker.Invoke(default(UnityEngine.Object), a0);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         /// <summary>
@@ -86,9 +86,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 == a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -96,9 +96,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 != a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         /// <summary>
@@ -109,9 +109,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Rendering_RenderPipelineAsset_op_Implicit() {
             UnityEngine.Object a0 = default(UnityEngine.Object);
             var value = (System.Boolean)a0;
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -119,9 +119,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 == a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -129,9 +129,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 != a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         /// <summary>
@@ -142,9 +142,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Rendering_RenderPipelineGlobalSettings_op_Implicit() {
             UnityEngine.Object a0 = default(UnityEngine.Object);
             var value = (System.Boolean)a0;
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -152,9 +152,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 == a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -162,18 +162,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 != a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
         public static void UnityEngine_Rendering_RayTracingShader_op_Implicit() {
             UnityEngine.Object a0 = default(UnityEngine.Object);
             var value = (System.Boolean)a0;
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -181,9 +181,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 == a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -191,9 +191,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 != a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         /// <summary>
@@ -205,9 +205,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Experimental_Rendering_GraphicsStateCollection_op_Implicit() {
             UnityEngine.Object a0 = default(UnityEngine.Object);
             var value = (System.Boolean)a0;
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -215,9 +215,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 == a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -225,9 +225,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 != a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         /// <summary>
@@ -238,9 +238,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_U2D_Light2DBase_op_Implicit() {
             UnityEngine.Object a0 = default(UnityEngine.Object);
             var value = (System.Boolean)a0;
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -248,9 +248,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 == a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -258,9 +258,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 != a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         /// <summary>
@@ -272,9 +272,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_U2D_SpriteAtlas_op_Implicit() {
             UnityEngine.Object a0 = default(UnityEngine.Object);
             var value = (System.Boolean)a0;
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -282,9 +282,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 == a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -292,9 +292,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 != a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         /// <summary>
@@ -305,9 +305,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Playables_PlayableDirector_op_Implicit() {
             UnityEngine.Object a0 = default(UnityEngine.Object);
             var value = (System.Boolean)a0;
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -315,9 +315,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 == a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -325,9 +325,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 != a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         /// <summary>
@@ -338,9 +338,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_GUISkin_op_Implicit() {
             UnityEngine.Object a0 = default(UnityEngine.Object);
             var value = (System.Boolean)a0;
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -348,9 +348,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 == a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -358,9 +358,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 != a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         /// <summary>
@@ -371,9 +371,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_ParticleSystem_op_Implicit() {
             UnityEngine.Object a0 = default(UnityEngine.Object);
             var value = (System.Boolean)a0;
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -381,9 +381,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 == a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -391,18 +391,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 != a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
         public static void UnityEngine_ParticleSystemRenderer_op_Implicit() {
             UnityEngine.Object a0 = default(UnityEngine.Object);
             var value = (System.Boolean)a0;
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -410,9 +410,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 == a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -420,18 +420,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 != a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
         public static void UnityEngine_ParticleSystemForceField_op_Implicit() {
             UnityEngine.Object a0 = default(UnityEngine.Object);
             var value = (System.Boolean)a0;
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -439,9 +439,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 == a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -449,9 +449,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 != a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         /// <summary>
@@ -463,9 +463,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_ArticulationBody_op_Implicit() {
             UnityEngine.Object a0 = default(UnityEngine.Object);
             var value = (System.Boolean)a0;
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -473,9 +473,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 == a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -483,9 +483,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 != a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         /// <summary>
@@ -496,9 +496,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_BoxCollider_op_Implicit() {
             UnityEngine.Object a0 = default(UnityEngine.Object);
             var value = (System.Boolean)a0;
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -506,9 +506,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 == a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -516,18 +516,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 != a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
         public static void UnityEngine_CapsuleCollider_op_Implicit() {
             UnityEngine.Object a0 = default(UnityEngine.Object);
             var value = (System.Boolean)a0;
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -535,9 +535,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 == a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -545,9 +545,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 != a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         /// <summary>
@@ -558,9 +558,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_CharacterController_op_Implicit() {
             UnityEngine.Object a0 = default(UnityEngine.Object);
             var value = (System.Boolean)a0;
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -568,9 +568,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 == a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -578,18 +578,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 != a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
         public static void UnityEngine_CharacterJoint_op_Implicit() {
             UnityEngine.Object a0 = default(UnityEngine.Object);
             var value = (System.Boolean)a0;
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -597,9 +597,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 == a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -607,9 +607,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 != a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         /// <summary>
@@ -620,9 +620,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Collider_op_Implicit() {
             UnityEngine.Object a0 = default(UnityEngine.Object);
             var value = (System.Boolean)a0;
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -630,9 +630,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 == a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         [Preserve]
@@ -640,9 +640,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a0 = default(UnityEngine.Object);
             UnityEngine.Object a1 = default(UnityEngine.Object);
             var value = (a0 != a1);
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0, a1);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0, a1);
+            invoker.Invoke(default(UnityEngine.Object));
         }
         
         /// <summary>
@@ -653,9 +653,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_ConfigurableJoint_op_Implicit() {
             UnityEngine.Object a0 = default(UnityEngine.Object);
             var value = (System.Boolean)a0;
-            var ctor0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            ctor0.Invoke(default(UnityEngine.Object), a0);
-            ctor0.Invoke(default(UnityEngine.Object));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(default(UnityEngine.Object), a0);
+            invoker.Invoke(default(UnityEngine.Object));
         }
     }
 }
