@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Reflection.Emit;
 using Unity.VisualScripting.Generated.Aot;
 using UnityEngine.Scripting;
 using Xunit;
@@ -30,7 +31,7 @@ namespace Tests
             Assert.Contains(op, CalledMethodNames(stub));
         }
 
-        // The names of the methods that a call instruction in the body names: 0x28 is call, then a
+        // The names of the methods that a call instruction in the body names: the call opcode, then a
         // four-byte metadata token.
         private static HashSet<string> CalledMethodNames(MethodInfo method)
         {
@@ -38,7 +39,7 @@ namespace Tests
             var names = new HashSet<string>();
             for (int i = 0; i + 4 < il.Length; i++)
             {
-                if (il[i] != 0x28) continue;
+                if (il[i] != OpCodes.Call.Value) continue;
                 try { names.Add(method.Module.ResolveMethod(BitConverter.ToInt32(il, i + 1)).Name); }
                 catch (ArgumentException) { }
             }
